@@ -1,6 +1,5 @@
 using ActionLib.Display;
 using ActionLib.Engine.Resources;
-using ActionLib.Engine.Utils;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 

@@ -1,6 +1,4 @@
 using ActionLib.Engine.Resources;
-using ActionLib.Structs;
-using ActionLib.Constants;
 
 namespace BackMyBall.Bundles
 {

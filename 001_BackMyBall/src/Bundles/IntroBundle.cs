@@ -1,18 +1,7 @@
 using ActionLib.Engine;
-using ActionLib.Engine.Scene;
-using ActionLib.Engine.Display;
-using ActionLib.Engine.Components;
-using ActionLib.Core;
-using ActionLib.Core.Xml;
-using ActionLib.Core.Display;
-using ActionLib.Core.Scheduling;
-using ActionLib.Core.Particle;
-using ActionLib.Core.Particle.Emitters;
-using ActionLib.Core.Particle.Initializers;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using ActionLib.Core.Particle.Actions;
 using ActionLib.Engine.Resources;
 
 namespace BackMyBall.Bundles

@@ -1,8 +1,5 @@
 using ActionLib.Engine;
-using ActionLib.Engine.IO;
 using ActionLib.Engine.Resources;
-using ActionLib.Engine.Utilities;
-using ActionLib.Tools;
 
 using Microsoft.Xna.Framework;
 

@@ -2,7 +2,6 @@ using Microsoft.Xna.Framework;
 
 using ActionLib.Engine;
 using ActionLib.Engine.Resources;
-using ActionLib.Tools;
 
 namespace BackMyBall.Bundles
 {

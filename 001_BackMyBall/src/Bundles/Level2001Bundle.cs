@@ -2,7 +2,6 @@ namespace BackMyBall.Bundles
 {
     using BackMyBall;
     using ActionLib.Engine.Resources;
-    using BackMyBall.Content.Bundles;
     
     /// <summary>
     /// Bundle class for bundle Level2001Bundle

@@ -1,6 +1,5 @@
 namespace BackMyBall.Bundles
 {
-	using ActionLib.Engine.Drawing;
 	using ActionLib.Engine.Resources;
 
 	/// <summary>

@@ -1,5 +1,4 @@
 using ActionLib.Engine.Resources;
-using Android.Graphics;
 
 namespace BackMyBall.Bundles
 {
