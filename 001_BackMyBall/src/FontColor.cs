@@ -1,4 +1,3 @@
-using ActionLib.Display;
 using ActionLib.Engine.Resources;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;

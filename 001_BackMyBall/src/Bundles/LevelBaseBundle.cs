@@ -1,5 +1,4 @@
 using ActionLib.Engine.Resources;
-using BackMyBall.Location;
 using BackMyBall.Data;
 using BackMyBall.Bundles;
 
