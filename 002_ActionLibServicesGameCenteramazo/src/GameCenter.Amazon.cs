@@ -1,6 +1,4 @@
 using ActionLib;
-using Android.App;
-using ActionLib;
 using ActionLib.Common.Logging;
 using Com.Amazon.Ags.Api;
 using ActionLib.Common.Utils;
