@@ -1,9 +1,7 @@
 using ActionLib.Common.Commands;
 using ActionLib.Common.Utils;
-using ActionLib.Engine.Utils;
 using ActionLib.Projects.Debug;
 using Application = BackMyBall.Application;
-using ActionLib.Common.Extensions;
 using ActionLib.UserInterface;
 using Microsoft.Xna.Framework.Input;
 using BackMyBall.Data;
@@ -43,7 +41,7 @@ namespace BackMyBall.Debug
         /// </summary>
         public static void initialize()
         {
-            if (app.buildConfig == BuildConfig.CFG_DEBUG || app.buildConfig == BuildConfig.CFG_DISTRIBUTION)
+            if (app.buildConfig == BuildConfig.CFG_DEBUG || app.buildConfig == BuildConfig.CFG_AD_HOC)
             {
                 // The instance is not kept here, so whatever registers it has to happen in the
                 // base constructor.
@@ -125,6 +123,7 @@ namespace BackMyBall.Debug
                 {
                     Navigation.playTutorial( Pack.currentPack.getCurrentLevelData() );
                 }, true );
+                addButton( "rec tutorial", recLevel, true );
 
                 // The label reads 0.5, but the level is set to 0.1.
                 addButton( "set valume 0.5", () =>

@@ -8,7 +8,6 @@ using ActionLib.Engine.Resources;
 using BackMyBall.Abstracts;
 using BackMyBall.Bundles;
 using BackMyBall.Data;
-using BackMyBall.Data.Repository;
 using BackMyBall.Location.Actions;
 using BackMyBall.Location.Input;
 using BackMyBall.UserInterface.Screens;

@@ -41,7 +41,7 @@ namespace ActionLib.Display
 		public static DisplayContainer root { get; private set; }
 		public static StageInput input { get; private set; } = new StageInput();
 		/// <summary>The stand-in screen, in pixels.</summary>
-		public static Point size { get; private set; } = new Point(1024, 768);
+		public static Point size { get; set; } = new Point(1024, 768);
 		public static bool useFillColor;
 		public static Color fillColor = Color.Black;
 		/// <summary>Where `show` and print write; standard output unless a test sets it.</summary>

@@ -2,7 +2,6 @@ using ActionLib.Engine.Data;
 using ActionLib.Engine.Renderers;
 using ActionLib.Engine.Core;
 using BackMyBall.Location.Components;
-using BackMyBall.Common.Extensions;
 using BackMyBall.Location;
 using ActionLib.Common.Commands;
 using BackMyBall.Abstracts;

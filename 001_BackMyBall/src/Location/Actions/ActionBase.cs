@@ -2,7 +2,6 @@ using ActionLib.Common.Commands;
 using ActionLib.Common.Utils;
 using ActionLib.Engine.Core;
 using BackMyBall.Location.Abstracts;
-using BackMyBall.Common.Extensions;
 using BackMyBall.Location;
 using BackMyBall.Abstracts;
 

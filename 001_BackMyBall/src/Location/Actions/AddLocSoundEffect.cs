@@ -1,7 +1,5 @@
 using ActionLib.Engine.Core;
 using ActionLib.Engine.Resources;
-using ActionLib.Engine.Sound;
-using BackMyBall.Common.Extensions;
 using BackMyBall.Location;
 
 namespace BackMyBall.Location.Actions

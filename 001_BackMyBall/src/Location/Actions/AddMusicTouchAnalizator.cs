@@ -1,6 +1,5 @@
 using ActionLib.Engine.Core;
 using BackMyBall.Location.Components;
-using ActionLib.Engine.Sound;
 
 namespace BackMyBall.Location.Actions
 {

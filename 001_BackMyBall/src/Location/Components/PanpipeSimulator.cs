@@ -2,6 +2,7 @@ using ActionLib.Engine.Core;
 using ActionLib.Engine.Resources;
 using BackMyBall.Bundles;
 using BackMyBall.Location;
+using BackMyBall.Location.Abstracts;
 using BackMyBall.Location.Actions;
 using BackMyBall.Location.Levels;
 using Microsoft.Xna.Framework;

@@ -1,7 +1,6 @@
 using BackMyBall.Bundles;
 using BackMyBall.Location.Abstracts;
 using BackMyBall.Location.Actions;
-using BackMyBall.Core;
 
 namespace BackMyBall.Location.Levels
 {

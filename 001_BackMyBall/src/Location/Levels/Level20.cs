@@ -1,4 +1,3 @@
-using EngineLib.Location.Abstracts;
 using BackMyBall.Location.Actions;
 using BackMyBall.Location.Abstracts;
 using BackMyBall.Bundles;

@@ -2,8 +2,6 @@ using BackMyBall.Bundles;
 using BackMyBall.Location.Abstracts;
 using BackMyBall.Location.Actions;
 using BackMyBall.Location.Levels;
-using ActionLibrary;
-using ActionLibraryDroid;
 
 
 namespace BackMyBall.Location.Levels

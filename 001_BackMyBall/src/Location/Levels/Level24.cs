@@ -1,8 +1,8 @@
 using BackMyBall.Bundles;
 using BackMyBall.Location.Abstracts;
 using BackMyBall.Location.Actions;
-using Names = BackMyBall.Location.EntityNames.Level24;
-using States = BackMyBall.Location.EntityStates.Level24;
+using Names = BackMyBall.Location.Names;
+using States = BackMyBall.Location.Abstracts.States;
 
 namespace BackMyBall.Location.Levels
 {

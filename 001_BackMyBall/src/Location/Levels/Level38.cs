@@ -1,16 +1,10 @@
 using BackMyBall.Location.Abstracts;
 using BackMyBall.Location.Actions;
-using BackMyBall.Location.Conditions;
-using GameEngine.LocationApi.Commands.Memory;
 using Microsoft.Xna.Framework;
-using BackMyBall.Location.Helpers;
-using BackMyBall.Location.Commands;
 using BackMyBall.Bundles;
 
 using GBall = BackMyBall.Location.Abstracts.GameObject;
 using GState = BackMyBall.Location.Abstracts.EntityState;
-using GLocState = BackMyBall.Location.Abstracts.EntityLocState;
-using GPState = BackMyBall.Location.Abstracts.EntityPermState;
 
 namespace BackMyBall.Location.Levels
 {

@@ -1,10 +1,6 @@
-using GameEngine;
-using GameEngine.Android;
 using Microsoft.Xna.Framework;
 using BackMyBall.Location.Actions;
 using BackMyBall.Location.Abstracts;
-using BackMyBall.Utils;
-using Input = GameEngine.Android.Input;
 using BackMyBall.Bundles;
 
 namespace BackMyBall.Location.Levels

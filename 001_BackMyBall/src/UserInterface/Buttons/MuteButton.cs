@@ -2,7 +2,6 @@ using System;
 using ActionLib.Display;
 using ActionLib.Display.Utils;
 using ActionLib.Engine.Resources;
-using ActionLib.Math.Utils;
 using ActionLib.Motion;
 using BackMyBall.Bundles;
 using Microsoft.Xna.Framework;

@@ -48,10 +48,10 @@ namespace BackMyBall.UserInterface.Controls
 
 				// Outer vertices have zero alpha so the colour fades across the border width,
 				// giving a soft edge.
-				triangle[4].Color = new Color(_color.R, _color.G, _color.B, (int)0);
+				triangle[4].Color = new Color(_color.R, _color.G, _color.B, (byte)0);
 				triangle[4].Position = getVertex(_radius + _border, i * rotationStep);
 				
-				triangle[5].Color = new Color(_color.R, _color.G, _color.B, (int)0);
+				triangle[5].Color = new Color(_color.R, _color.G, _color.B, (byte)0);
 				triangle[5].Position = getVertex(_radius + _border, (i + 1) * rotationStep);
 				
 				// A 6-vertex strip yields 4 triangles, one draw call per segment.

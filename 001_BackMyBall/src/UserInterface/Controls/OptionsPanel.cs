@@ -1,10 +1,8 @@
 namespace BackMyBall.UserInterface.Controls
 {
-    using ActionLib.CoreUtils;
     using ActionLib.Display.Utils;
     using ActionLib.Engine.Core;
     using ActionLib.FlurryIntegration;
-    using ActionLib.UserInterface.Buttons;
     using BackMyBall.Abstracts;
     using BackMyBall.Bundles;
     using BackMyBall.UserInterface.Buttons;

@@ -4,7 +4,6 @@ namespace BackMyBall.UserInterface.Controls
     using ActionLib.Display.Utils;
     using ActionLib.Engine.Core;
     using ActionLib.FlurryIntegration;
-    using ActionLib.UserInterface.Buttons;
     using BackMyBall.Abstracts;
     using BackMyBall.Bundles;
     using BackMyBall.Data;
@@ -55,7 +54,7 @@ namespace BackMyBall.UserInterface.Controls
             _buttonsChain.hideCompleteEvent += this.onChainHideComplete;
 
             // The level exit button appears only in wild locations after the tutorial is done.
-            if (appData.tutorialCompleted && this._behavior == LocationBehavior.Wild)
+            if (appData.tutorialCompleted && this._behavior == LocationBehavior.GAME_PLAY)
             {
                 var btn_level = new MyIconButton(InterfaceBundle.button_back, InterfaceBundle.icon_level);
                 // Tutorial levels have no level list, so the button opens pack selection instead.

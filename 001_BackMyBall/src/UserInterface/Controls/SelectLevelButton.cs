@@ -1,7 +1,6 @@
 namespace BackMyBall.UserInterface.Controls
 {
     using ActionLib.Display;
-    using ActionLib.UserInterface.Buttons;
     using BackMyBall.Abstracts;
     using BackMyBall.Bundles;
     using BackMyBall.Data;

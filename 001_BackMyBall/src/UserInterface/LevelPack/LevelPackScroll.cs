@@ -117,7 +117,7 @@ namespace BackMyBall.UserInterface.LevelPack
 		private Vector2 cursorPos
 		{
 			get {
-				Vector2 stageScale = Stage.root.scaleXY;
+				Vector2 stageScale = Stage.root.scale;
 				return (Stage.input.cursorPosition / stageScale);
 			}
 		}

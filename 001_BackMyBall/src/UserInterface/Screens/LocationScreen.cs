@@ -2,7 +2,6 @@ using System;
 using ActionLib.Display;
 using ActionLib.Display.Utils;
 using ActionLib.Engine.Resources;
-using ActionLib.Geom;
 using ActionLib.Motion;
 using BackMyBall.Abstracts;
 using BackMyBall.Data;

@@ -49,6 +49,7 @@ namespace BackMyBall.UserInterface.Screens
 		
 		protected override void onRemove()
 		{
+			TweenUtil.removeSelfTweens(this);
 			_soundPlayer.stopAll();
 			AnimationUtil.stop(_animation);
 			Stage.useFillColor = _useFillColor;

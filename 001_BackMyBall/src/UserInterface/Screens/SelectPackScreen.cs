@@ -1,10 +1,8 @@
-using Action.Interface;
 using ActionLib.Display;
 using ActionLib.Display.Utils;
 using ActionLib.FlurryIntegration;
 using BackMyBall.Bundles;
 using BackMyBall.Data;
-using BackMyBall.Data.Layers;
 using BackMyBall.UserInterface.Buttons;
 using BackMyBall.UserInterface.Controls;
 using BackMyBall.UserInterface.LevelPack;
@@ -12,7 +10,6 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input;
 using System.Linq;
 using BackMyBall.Abstracts;
-using ActionLib.Display.Geom;
 using ActionLib.Motion;
 
 namespace BackMyBall.UserInterface.Screens {

@@ -1,4 +1,3 @@
-using Action.ImplementUtils;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
 using ActionLib.Motion;

@@ -8,6 +8,11 @@ namespace ActionLib.Engine.Core
 	{
 		readonly List<Component> _components = new List<Component>();
 
+		public IReadOnlyList<Component> components
+		{
+			get { return _components; }
+		}
+
 		public bool isRunning { get; private set; }
 		/// <summary>While paused, no component gets onUpdate.</summary>
 		public bool isPaused { get; set; }

@@ -1,14 +1,15 @@
-// Stand-in of the in-house engine ActionLib (headless): shows its content inside its size; a drag moves the content,
-// kept between the top and bottom margins.
+// Stand-in of the in-house engine ActionLib (headless): shows its content inside its size; a drag that starts inside it
+// moves the content, kept between the top and bottom margins. It watches the raw touches, so buttons under it still
+// take their taps.
 using System;
 using ActionLib.Display;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input.Touch;
 
 namespace ActionLib.UserInterface.Controls
 {
 	public class ScrollContainer : ControlBase
 	{
-		private readonly HitArea _hitArea;
 		private DisplayObject _content;
 		private Vector2 _dragStart;
 		private Vector2 _contentStart;
@@ -20,9 +21,8 @@ namespace ActionLib.UserInterface.Controls
 
 		public ScrollContainer()
 		{
-			_hitArea = new HitArea(this);
-			_hitArea.pressEvent += onPress;
-			_hitArea.releaseEvent += onRelease;
+			addedToStageEvent += it => { Stage.input.touchBeginEvent += onPress; Stage.input.touchEndEvent += onRelease; };
+			removedFromStageEvent += it => { Stage.input.touchBeginEvent -= onPress; Stage.input.touchEndEvent -= onRelease; enterFrameEvent -= onDrag; };
 		}
 
 		public DisplayObject content
@@ -44,7 +44,6 @@ namespace ActionLib.UserInterface.Controls
 
 		protected override void applyLayout()
 		{
-			_hitArea.size = size;
 			if (_content != null)
 				_content.position = clamp(_content.position);
 		}
@@ -54,21 +53,27 @@ namespace ActionLib.UserInterface.Controls
 			get { return globalToLocal(Stage.input.cursorPosition); }
 		}
 
-		private void onPress(HitArea area)
+		private void onPress(TouchLocation touch)
 		{
-			if (_content == null)
+			Vector2 local = cursor;
+			if (_content == null || !visible || local.X < 0 || local.Y < 0 || local.X > width || local.Y > height)
 				return;
 			_dragStart = cursor;
 			_contentStart = _content.position;
 			enterFrameEvent -= onDrag;
 			enterFrameEvent += onDrag;
+			hasDrag = true;
 		}
 
-		private void onRelease(HitArea area)
+		private bool hasDrag;
+
+		private void onRelease(TouchLocation touch)
 		{
+			if (_content == null || !hasDrag)
+				return;
 			enterFrameEvent -= onDrag;
-			if (_content != null)
-				onDrag();
+			hasDrag = false;
+			onDrag();
 		}
 
 		private void onDrag()

@@ -1,0 +1,11 @@
+using ActionLib.Common.Commands;
+
+namespace BackMyBall.Abstracts
+{
+    public abstract class AppCommand : ICommand
+    {
+        public virtual void execute()
+        {
+        }
+    }
+}

@@ -1,0 +1,433 @@
+using BackMyBall.Bundles;
+using BackMyBall.Location.Abstracts;
+using BackMyBall.Location.Actions;
+
+namespace BackMyBall.Location.Levels
+{
+    /// <summary>
+    /// "kettle": the cat dozes by the ball. The kettle filled at the tap and switched on fills the room
+    /// with steam that hides the alien from the cat; switched on empty it rattles and wakes the cat.
+    /// The small cupboard holds the star.
+    /// </summary>
+    class Level17 : LevelBase
+    {
+        public GameObject wardrobe;
+        public GameObject bed;
+        public GameObject boy;
+        public GameObject alien;
+        public GameObject cat;
+        public GameObject tap;
+        public GameObject kettle;
+        public GameObject cupboard;
+        public GameObject star;
+        public GameObject ball;
+
+        public Level17()
+        {
+            wardrobe = new GameObject(Names.WARDROBE)
+            {
+                states = new[]
+                {
+                    new EntityState(States.INIT)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ChangeRenderer(Names.WARDROBE, CommonItemsBundle.mcAlienWardrobe),
+                            new PlayAnimation(Names.WARDROBE, true),
+                            new SetState(Names.WARDROBE, States.DISABLED),
+                            new SetState(Names.ALIEN, States.SHOW),
+                            new ChangeStageClickable(true)
+                        }
+                    },
+                    new EntityState(States.DISABLED)
+                    {
+                        action = new ChangeRenderer(Names.WARDROBE, CommonItemsBundle.mcAlienWardrobe)
+                    }
+                }
+            };
+
+            bed = new GameObject(Names.BED)
+            {
+                states = new[]
+                {
+                    new EntityState(States.INIT)
+                    {
+                        action = new ChangeRenderer(Names.BED, CommonItemsBundle.mcBoyBed)
+                    }
+                }
+            };
+
+            boy = new GameObject(Names.BOY)
+            {
+                states = new[]
+                {
+                    new EntityState(States.INIT)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new AddLocSoundEffect(Names.BOY, AppSounds.soundSleeping),
+                            new ChangeRenderer(Names.BOY, CommonItemsBundle.mcBoySleep, true)
+                        },
+                        clickAction = new SetState(Names.ALIEN, States.HIDE)
+                    },
+                    new EntityState(States.WAKE_UP)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ShowFinalMask(),
+                            new RemoveLocSoundEffect(Names.BOY),
+                            new ChangeRenderer(Names.BOY, CommonItemsBundle.mcBoyCry),
+                            new PlayAnimation(Names.BOY, true),
+                            new LevelWinCommand()
+                        }
+                    },
+                    new EntityState(States.WARNING)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ShowFinalMask(),
+                            new RemoveLocSoundEffect(Names.BOY),
+                            new ChangeRenderer(Names.BOY, CommonItemsBundle.mcBoyWarning),
+                            new PlayAnimation(Names.BOY, true),
+                            new ResetLevel()
+                        }
+                    }
+                }
+            };
+
+            alien = new GameObject(Names.ALIEN)
+            {
+                states = new[]
+                {
+                    new EntityState(States.INIT)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ChangeRenderer(Names.ALIEN, CommonItemsBundle.mcAlienMakesStop),
+                            new ChangeRenderAlpha(Names.ALIEN, 0, 0)
+                        }
+                    },
+                    new EntityState(States.PATH_DISABLED)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ChangeRenderAlpha(Names.ALIEN),
+                            new ChangeRenderer(Names.ALIEN, CommonItemsBundle.mcAlienMakesStop),
+                            new PlayAnimation(Names.ALIEN, true),
+                            new SetState(Names.ALIEN, States.SHOW)
+                        }
+                    },
+                    new EntityState(States.SHOW)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ChangeRenderAlpha(Names.ALIEN),
+                            new ChangeRenderer(Names.ALIEN, CommonItemsBundle.mcAlienStandStill, true),
+                            new SetState(Names.ALIEN, States.SHOW_BUBBLE)
+                        }
+                    },
+                    new EntityState(States.SHOW_BUBBLE)
+                    {
+                        clickAction = new SetState(Names.ALIEN, States.SHAKE_HEADS)
+                    },
+                    new EntityState(States.SHAKE_HEADS)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ChangeRenderAlpha(Names.ALIEN),
+                            new ChangeRenderer(Names.ALIEN, CommonItemsBundle.mcAlienShowBubble),
+                            new PlayAnimation(Names.ALIEN, true),
+                            new SetState(Names.ALIEN, States.SHOW)
+                        }
+                    },
+                    new EntityState(States.HIDE)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ChangeStageClickable(false),
+                            new ChangeRenderer(Names.ALIEN, CommonItemsBundle.mcAlienDisappeared),
+                            new PlayAnimation(Names.ALIEN, true),
+                            new CheckObjectState(Names.BALL, States.HIDE)
+                            {
+                                trueAction = new SetState(Names.BOY, States.WAKE_UP),
+                                falseAction = new SetState(Names.BOY, States.WARNING)
+                            }
+                        }
+                    },
+                    new EntityState(States.TAKE_BALL)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ChangeStageClickable(false),
+                            new AddLocSoundEffect(Names.ALIEN, AppSounds.soundHeroGoes),
+                            new ChangeRenderer(Names.ALIEN, CommonItemsBundle.mcAlienMakesSteps, true),
+                            new CharGoToTheBall(Names.ALIEN),
+                            new RemoveLocSoundEffect(Names.ALIEN),
+                            new SetState(Names.BALL, States.HIDE),
+                            new ChangeRenderer(Names.ALIEN, CommonItemsBundle.mcAlienTakeBall),
+                            new PlayAnimation(Names.ALIEN, true),
+                            new ChangeRenderAlpha(Names.ALIEN, 0, 1000),
+                            new SetState(Names.BOY, States.WAKE_UP)
+                        }
+                    }
+                }
+            };
+
+            // HIDE: the cat sits lost in the steam.
+            cat = new GameObject(Names.CAT)
+            {
+                states = new[]
+                {
+                    new EntityState(States.INIT)
+                    {
+                        action = new ChangeRenderer(Names.CAT, Pack1Bundle.mcCatSleeping, true),
+                        clickAction = new SetState(Names.CAT, States.WARNING)
+                    },
+                    new EntityState(States.WARNING)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new CustomAction(GameLocation.catsWarningEvent.dispatch),
+                            new ChangeStageClickable(false),
+                            new ChangeRenderer(Names.CAT, Pack1Bundle.mcCatShowVoice),
+                            new PlayAnimation(Names.CAT, true),
+                            new SetState(Names.ALIEN, States.HIDE)
+                        }
+                    },
+                    new EntityState(States.HIDE)
+                    {
+                        action = new ChangeRenderer(Names.CAT, Level15Bundle.mcCatInSteam, true)
+                    }
+                }
+            };
+
+            tap = new GameObject(Names.TAP)
+            {
+                states = new[]
+                {
+                    new EntityState(States.INIT)
+                    {
+                        action = new ChangeRenderer(Names.TAP, Level15Bundle.mcTap15),
+                        clickAction = new SetState(Names.TAP, States.OPEN)
+                    },
+                    new EntityState(States.OPEN)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new PlaySound(AppSounds.soundWaterDrop),
+                            new PlayAnimation(Names.TAP, true)
+                            {
+                                resource = Level15Bundle.mcTapMov
+                            },
+                            new CheckObjectState(Names.KETTLE, States.INIT)
+                            {
+                                trueAction = new SetState(Names.KETTLE, States.FILL)
+                            },
+                            new SetState(Names.TAP, States.INIT)
+                        }
+                    }
+                }
+            };
+
+            kettle = new GameObject(Names.KETTLE)
+            {
+                states = new[]
+                {
+                    new EntityState(States.INIT)
+                    {
+                        action = new ChangeRenderer(Names.KETTLE, Level15Bundle.mcKettle),
+                        clickAction = new SetState(Names.KETTLE, States.WARNING)
+                    },
+                    new EntityState(States.WARNING)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ChangeStageClickable(false),
+                            new PlaySound(AppSounds.soundSwitchOnOff),
+                            new PlayAnimation(Names.KETTLE, true)
+                            {
+                                resource = Level15Bundle.mcKattleRedLamp
+                            },
+                            new PlayAnimation(Names.KETTLE, true)
+                            {
+                                resource = Level15Bundle.mcEmptyKattleClick
+                            },
+                            new SetState(Names.CAT, States.WARNING)
+                        }
+                    },
+                    new EntityState(States.FILL)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new PlayAnimation(Names.KETTLE, true)
+                            {
+                                resource = Level15Bundle.mcKattleToDrawWater
+                            },
+                            new SetState(Names.KETTLE, States.FULL)
+                        }
+                    },
+                    new EntityState(States.FULL)
+                    {
+                        action = new ChangeRenderer(Names.KETTLE, Level15Bundle.mcKattleFullWater),
+                        clickAction = new SetState(Names.KETTLE, States.TURN_ON)
+                    },
+                    new EntityState(States.TURN_ON)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new PlaySound(AppSounds.soundSwitchOnOff),
+                            new PlayAnimation(Names.KETTLE, true)
+                            {
+                                resource = Level15Bundle.mcKattleGreenLamp
+                            },
+                            new PlaySound(AppSounds.soundWaterBoiling),
+                            new PlayAnimation(Names.KETTLE, true)
+                            {
+                                resource = Level15Bundle.mcKattleSteamIn
+                            },
+                            new PlaySound(AppSounds.soundCattleClouds),
+                            new ChangeRenderer(Names.KETTLE, Level15Bundle.mcKattleSteamInContinue, true),
+                            new CheckObjectState(Names.CAT, States.INIT)
+                            {
+                                trueAction = new SetState(Names.CAT, States.HIDE)
+                            }
+                        }
+                    }
+                }
+            };
+
+            cupboard = new GameObject(Names.CUPBOARD)
+            {
+                states = new[]
+                {
+                    new EntityState(States.INIT)
+                    {
+                        action = new ChangeRenderer(Names.CUPBOARD, Level15Bundle.mcEmptyWardrobeClose),
+                        clickAction = new IsStarAvailable()
+                        {
+                            trueAction = new CheckObjectState(Names.STAR, States.INIT)
+                            {
+                                trueAction = new SetState(Names.CUPBOARD, States.SHOW_STAR),
+                                falseAction = new SetState(Names.CUPBOARD, States.OPEN)
+                            },
+                            falseAction = new SetState(Names.CUPBOARD, States.OPEN)
+                        }
+                    },
+                    new EntityState(States.OPEN)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new PlaySound(AppSounds.soundCupboard),
+                            new PlayAnimation(Names.CUPBOARD, true)
+                            {
+                                resource = Level15Bundle.mcEmptyWardrobe
+                            },
+                            new SetState(Names.CUPBOARD, States.INIT)
+                        }
+                    },
+                    new EntityState(States.SHOW_STAR)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new PlaySound(AppSounds.soundCupboard),
+                            new PlayAnimation(Names.CUPBOARD, true)
+                            {
+                                resource = Level15Bundle.mcStarWardrobe
+                            },
+                            new SetState(Names.STAR, States.PLAY),
+                            new SetState(Names.CUPBOARD, States.DISABLED)
+                        }
+                    },
+                    new EntityState(States.DISABLED)
+                    {
+                        action = new ChangeRenderer(Names.CUPBOARD, Level15Bundle.mcEmptyWardrobe)
+                    }
+                }
+            };
+
+            star = new GameObject(Names.STAR)
+            {
+                alwaysReactOnTouch = true,
+                states = new[]
+                {
+                    new EntityState(States.INIT)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ChangeRenderer(Names.STAR, Level15Bundle.mcBonusWardrobe),
+                            new ChangeRenderAlpha(Names.STAR, 0, 0)
+                        }
+                    },
+                    new EntityState(States.PLAY)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ChangeRenderAlpha(Names.STAR),
+                            new PlayAnimation(Names.STAR, true)
+                            {
+                                onCompleteState = States.SHOW
+                            }
+                        }
+                    },
+                    new EntityState(States.SHOW)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new ChangeRenderer(Names.STAR, InterfaceBundle.mcCandyStarStatic, true),
+                            new RemoveByTimePast(2000)
+                        },
+                        clickAction = new SetState(Names.STAR, States.FLY)
+                    },
+                    new EntityState(States.FLY)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new CommitStar(),
+                            new PlayAnimation(Names.STAR, true)
+                            {
+                                resource = InterfaceBundle.mcCandyStarClick
+                            },
+                            new ChangeRenderer(Names.STAR, InterfaceBundle.mcCandyStarStatic),
+                            new MoveStarToPoint(Names.STAR)
+                        }
+                    }
+                }
+            };
+
+            ball = new GameObject(Names.BALL)
+            {
+                states = new[]
+                {
+                    new EntityState(States.INIT)
+                    {
+                        action = new ChangeRenderer(Names.BALL, CommonItemsBundle.mcBallJump),
+                        clickAction = new SetState(Names.BALL, States.JUMP)
+                    },
+                    new EntityState(States.JUMP)
+                    {
+                        actions = new ActionBase[]
+                        {
+                            new CheckObjectState(Names.CAT, States.HIDE)
+                            {
+                                trueAction = new SetState(Names.ALIEN, States.TAKE_BALL),
+                                falseAction = new CheckObjectState(Names.CAT, States.INIT)
+                                {
+                                    trueAction = new SetState(Names.CAT, States.WARNING),
+                                    falseAction = new SetState(Names.ALIEN, States.PATH_DISABLED)
+                                }
+                            },
+                            new PlayAnimation(Names.BALL, true)
+                            {
+                                onCompleteState = States.INIT
+                            }
+                        }
+                    },
+                    new EntityState(States.HIDE)
+                    {
+                        action = new ChangeRenderAlpha(Names.BALL, 0, 0)
+                    }
+                }
+            };
+        }
+    }
+}

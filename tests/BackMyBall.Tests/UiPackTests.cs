@@ -1,0 +1,113 @@
+using System.Linq;
+using ActionLib.Display;
+using ActionLib.UserInterface;
+using BackMyBall.Bundles;
+using BackMyBall.Data;
+using BackMyBall.UserInterface.Controls;
+using BackMyBall.UserInterface.Dialogs;
+using BackMyBall.UserInterface.LevelPack;
+using BackMyBall.UserInterface.Screens;
+using Microsoft.Xna.Framework;
+using Xunit;
+
+namespace BackMyBall.Tests
+{
+	public class UiPackTests
+	{
+		static LevelPackScroll openPacks()
+		{
+			UiApp.start();
+			UiApp.tap(UiApp.find<ActionLib.UserInterface.Controls.FrameButton>());
+			return UiApp.find<LevelPackScroll>();
+		}
+
+		static void collectStars(Pack pack, int count)
+		{
+			foreach (var level in pack.levels.Where(l => !l.isBonusLevel).Take(count))
+				level.bonusStarAchieved = true;
+		}
+
+		[Fact]
+		public void aDragMovesTheCarouselOnePackAndSnapsItAndATapOpensThePack()
+		{
+			var scroll = openPacks();
+			Vector2 centre = scroll.activePack.localToGlobal();
+			Assert.Same(Pack.PACK_ROOM, scroll.activePack.data.pack);
+
+			UiApp.run($"press {centre.X} {centre.Y}", $"move {centre.X - 150} {centre.Y}", "release", "wait 500");
+			Assert.Same(Pack.PACK_ISLAND, scroll.activePack.data.pack);
+			Assert.Equal(centre, scroll.activePack.localToGlobal());
+
+			UiApp.run($"press {centre.X} {centre.Y}", $"move {centre.X + 150} {centre.Y}", "release", "wait 500");
+			Assert.Same(Pack.PACK_ROOM, scroll.activePack.data.pack);
+			UiApp.run($"tap {centre.X} {centre.Y}");
+			Assert.IsType<SelectLevelScreen>(UI.currentScreen);
+			Assert.Same(Pack.PACK_ROOM, Pack.currentPack);
+		}
+
+		[Fact]
+		public void aLockedPackShowsTheStarsNeededAgainstTheStarsCollected()
+		{
+			var scroll = openPacks();
+			Vector2 centre = scroll.activePack.localToGlobal();
+			UiApp.run($"press {centre.X} {centre.Y}", $"move {centre.X - 150} {centre.Y}", "release", "wait 500");
+			Assert.NotNull(UiApp.find<Sprite>(s => s.resource == InterfaceBundle.icon_lock_big));
+
+			UiApp.run($"tap {centre.X} {centre.Y}");
+			var dialog = Assert.IsType<BonusStarDialog>(Assert.Single(UI.dialogs));
+			Assert.Contains(UiApp.visible(dialog).OfType<TextLabel>(), l => l.text == "0/" + Pack.PACK_ISLAND.starsToOpen);
+			Assert.IsType<SelectPackScreen>(UI.currentScreen);
+		}
+
+		[Fact]
+		public void aFreshlyUnlockedPackIsScrolledToAndItsLockOpens()
+		{
+			UiApp.start();
+			collectStars(Pack.PACK_ROOM, Pack.PACK_ISLAND.starsToOpen);
+			var island = LevelPackRendererData.packList[1];
+			island.isShowUnlockAnim = true;
+			UiApp.tap(UiApp.find<ActionLib.UserInterface.Controls.FrameButton>());
+			var scroll = UiApp.find<LevelPackScroll>();
+			Vector2 centre = scroll.packRenders.First.Value.localToGlobal();
+
+			Assert.NotEqual(centre, scroll.activePack.localToGlobal());
+			Assert.NotNull(UiApp.find<Sprite>(s => s.resource == InterfaceBundle.icon_lock_big));
+			UiApp.run("wait 1200");
+			Assert.Same(island, scroll.activePack.data);
+			Assert.Equal(centre, scroll.activePack.localToGlobal());
+			Assert.False(island.isShowUnlockAnim);
+			Assert.Null(UiApp.find<Sprite>(s => s.resource == InterfaceBundle.icon_lock_big));
+		}
+
+		[Fact]
+		public void aLockedLevelTileDoesNothingAndAnOpenOneStartsItsLevel()
+		{
+			UiApp.start();
+			Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM);
+			var tiles = UI.currentScreen.children.OfType<SelectLevelButton>().ToList();
+			Assert.Equal(20, tiles.Count);
+
+			UiApp.tap(tiles[1]);
+			Assert.IsType<SelectLevelScreen>(UI.currentScreen);
+			UiApp.tap(tiles[0]);
+			Assert.IsType<LocationScreen>(UI.currentScreen);
+			Assert.Equal(0, Pack.PACK_ROOM.getCurrentLevelData().num);
+		}
+
+		[Fact]
+		public void theBonusButtonShowsTheStarCountWhileLockedAndStartsTheBonusLevelOnceOpen()
+		{
+			UiApp.start();
+			Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM);
+			UiApp.tap(UiApp.find<BonusLevelButton>());
+			var dialog = Assert.IsType<BonusStarDialog>(Assert.Single(UI.dialogs));
+			Assert.Contains(UiApp.visible(dialog).OfType<TextLabel>(), l => l.text == "0/" + Pack.PACK_ROOM.getTotalStars());
+
+			collectStars(Pack.PACK_ROOM, Pack.PACK_ROOM.getTotalStars());
+			Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM);
+			UiApp.tap(UiApp.find<BonusLevelButton>());
+			Assert.IsType<LocationScreen>(UI.currentScreen);
+			Assert.True(Pack.PACK_ROOM.getCurrentLevelData().isBonusLevel);
+		}
+	}
+}
