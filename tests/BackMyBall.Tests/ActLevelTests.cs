@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
-using System.IO;
-using ActionLib.Display;
-using ActionLib.Platforms;
+using BackMyBall.Achievements;
 using BackMyBall.Data;
 using BackMyBall.Location;
 using BackMyBall.Location.Abstracts;
 using BackMyBall.Location.Actions;
+using Com.Amazon.Ags.Api;
 using Microsoft.Xna.Framework;
 using Xunit;
 
@@ -16,96 +14,43 @@ namespace BackMyBall.Tests
     /// <summary>
     /// Levels played by taps on their hit areas, over a storage folder of their own.
     /// </summary>
-    public class ActLevelTests : IDisposable
+    public class ActLevelTests
     {
-        readonly string _folder = Path.Combine(Path.GetTempPath(), "bmb-act-" + Guid.NewGuid().ToString("N"));
-
-        public ActLevelTests()
-        {
-            open();
-        }
-
-        public void Dispose()
-        {
-            close();
-            Pack.reset();
-            if (Directory.Exists(_folder))
-                Directory.Delete(_folder, true);
-        }
-
-        /// <summary>The player opens the game (again): progress comes from the storage.</summary>
-        void open()
-        {
-            close();
-            PersistenceProvider.folder = _folder;
-            Application.createInstance(BuildConfig.CFG_RELEASE, new AppConfig());
-            Stage.wait(1000);
-        }
-
-        static void close()
-        {
-            if (GameLocation.instance != null)
-                GameLocation.disposeInstance();
-            Stage.dispose();
-        }
+        readonly string _folder = TestGame.start();
 
         static GameLocation loc
         {
             get { return GameLocation.instance; }
         }
 
-        static GameObject obj(string name)
-        {
-            return (GameObject)loc.engine.getComponentByName(name);
-        }
-
-        static string state(string name)
-        {
-            return obj(name).currentState.name;
-        }
-
-        static void play(LevelData level, int waitMs = 3000)
-        {
-            Pack.currentPack = level.pack;
-            level.pack.setLevel(level.num);
-            Navigation.playLevel(level);
-            Stage.wait(waitMs);
-        }
-
-        /// <summary>A tap in the middle of the object's hit area, then ms of game time.</summary>
-        static void tap(string name, int waitMs = 1000)
-        {
-            Rectangle area = loc.hitAreaManager.getHitArea(name);
-            Assert.False(area.IsEmpty, "no hit area for " + name);
-            Vector2 point = loc.content.localToGlobal(new Vector2(area.Center.X, area.Center.Y));
-            Stage.execute(string.Format(CultureInfo.InvariantCulture, "tap {0} {1}", point.X, point.Y));
-            Stage.wait(waitMs);
-        }
-
         /// <summary>Level2: the cactus moved to the centre and the lamp lit send the dog away.</summary>
         static void clearTheDogsWay()
         {
-            play(LevelData.DOG_FEAR_OF_CACTUS);
-            tap(Names.KAKTUS, 2000);
-            Assert.Equal(States.READY, state(Names.KAKTUS));
-            tap(Names.LAMP);
-            Assert.Equal(States.HIDE, state(Names.DOG));
+            TestGame.play(LevelData.DOG_FEAR_OF_CACTUS);
+            TestGame.tap(Names.KAKTUS, 2000);
+            Assert.Equal(States.READY, TestGame.state(Names.KAKTUS));
+            TestGame.tap(Names.LAMP, 1000);
+            Assert.Equal(States.HIDE, TestGame.state(Names.DOG));
         }
 
+        /// <summary>Signed in to GameCircle, the win also awards the room pack's progress (issue 11).</summary>
         [Fact]
-        public void aLevelIsWonByTapsItsNextLevelEnabledAndBothSaved()
+        public void aLevelIsWonByTapsItsNextLevelEnabledBothSavedAndThePacksProgressAwarded()
         {
             var completed = new List<LevelData>();
             Action<LevelData> onCompleted = completed.Add;
             LevelData.levelCompletedEvent.add(onCompleted);
+            TestGame.run("resume");
 
             clearTheDogsWay();
-            tap(Names.BALL, 3000);
+            TestGame.tap(Names.BALL, 3000);
             LevelData.levelCompletedEvent.remove(onCompleted);
 
             Assert.Equal(new[] { LevelData.DOG_FEAR_OF_CACTUS }, completed);
             Assert.Same(LevelData.MACHINE_ON_THE_REMOTE, loc.levelData);
-            open();
+            // One of the room pack's 20 levels.
+            Assert.Equal(5f, AmazonGamesClient.current.AchievementsClient.progress[AchievementsController.ACH_PACK_ROOM]);
+            TestGame.start(folder: _folder);
             Assert.True(LevelData.DOG_FEAR_OF_CACTUS.isCompleted);
             Assert.True(LevelData.MACHINE_ON_THE_REMOTE.enabled);
         }
@@ -116,19 +61,19 @@ namespace BackMyBall.Tests
             var failed = new List<LevelData>();
             Action<LevelData> onFailed = failed.Add;
             LevelData.levelFailedEvent.add(onFailed);
-            play(LevelData.DOG_FEAR_OF_CACTUS);
+            TestGame.play(LevelData.DOG_FEAR_OF_CACTUS);
             GameLocation first = loc;
             int replays = LevelData.DOG_FEAR_OF_CACTUS.numOfReplays;
-            tap(Names.KAKTUS, 2000);
+            TestGame.tap(Names.KAKTUS, 2000);
 
-            tap(Names.ALIEN, 3000);
+            TestGame.tap(Names.ALIEN, 3000);
             LevelData.levelFailedEvent.remove(onFailed);
 
             Assert.Equal(new[] { LevelData.DOG_FEAR_OF_CACTUS }, failed);
             Assert.Equal(replays + 1, LevelData.DOG_FEAR_OF_CACTUS.numOfReplays);
             Assert.NotSame(first, loc);
             Assert.Same(LevelData.DOG_FEAR_OF_CACTUS, loc.levelData);
-            Assert.Equal(States.INIT, state(Names.KAKTUS));
+            Assert.Equal(States.INIT, TestGame.state(Names.KAKTUS));
             Assert.False(LevelData.DOG_FEAR_OF_CACTUS.isCompleted);
         }
 
@@ -136,16 +81,16 @@ namespace BackMyBall.Tests
         public void theBonusStarIsCollectedFliesToItsSlotAndIsSaved()
         {
             clearTheDogsWay();
-            Assert.Equal(States.PLAY, state(Names.STAR));
+            Assert.Equal(States.PLAY, TestGame.state(Names.STAR));
 
-            tap(Names.STAR, 300);
-            Assert.Equal(States.SHOW, state(Names.STAR));
-            tap(Names.STAR, 2000);
+            TestGame.tap(Names.STAR, 300);
+            Assert.Equal(States.SHOW, TestGame.state(Names.STAR));
+            TestGame.tap(Names.STAR, 2000);
 
             Assert.True(loc.starTaken);
             Vector2 slot = loc.locScreen.localToGlobal(loc.locScreen.starPosition);
-            Assert.True(Vector2.Distance(slot, obj(Names.STAR).renderer.clip.localToGlobal()) < 1);
-            open();
+            Assert.True(Vector2.Distance(slot, TestGame.obj(Names.STAR).renderer.clip.localToGlobal()) < 1);
+            TestGame.start(folder: _folder);
             Assert.True(LevelData.DOG_FEAR_OF_CACTUS.bonusStarAchieved);
         }
 
@@ -153,7 +98,7 @@ namespace BackMyBall.Tests
         public void aStarNotTappedInTimeIsMissed()
         {
             clearTheDogsWay();
-            tap(Names.STAR, 2500);
+            TestGame.tap(Names.STAR, 2500);
 
             Assert.Null(loc.engine.getComponentByName(Names.STAR));
             Assert.False(LevelData.DOG_FEAR_OF_CACTUS.bonusStarAchieved);
@@ -162,38 +107,38 @@ namespace BackMyBall.Tests
         [Fact]
         public void levelFifteensTrainTuneReleasesTheStar()
         {
-            play(LevelData.CAT_AND_TRAIN, 6000);
+            TestGame.play(LevelData.CAT_AND_TRAIN, 6000);
             string[] tune = { Names.FOURTH_TRUCK, Names.FIFTH_TRUCK, Names.THIRD_TRUCK, Names.FIRST_TRUCK, Names.SECOND_TRUCK, Names.MAIN_TRUCK };
 
-            tap(Names.MAIN_TRUCK);
-            Assert.Equal(States.INIT, state(Names.STAR));
+            TestGame.tap(Names.MAIN_TRUCK, 1000);
+            Assert.Equal(States.INIT, TestGame.state(Names.STAR));
             foreach (string truck in tune)
-                tap(truck);
+                TestGame.tap(truck, 1000);
 
             Assert.EndsWith("564231", loc.memorySlot);
-            Assert.NotEqual(States.INIT, state(Names.STAR));
+            Assert.NotEqual(States.INIT, TestGame.state(Names.STAR));
         }
 
         [Fact]
         public void levelThirtyEightsLakesReleaseTheStarInTheirOrderOnly()
         {
-            play(LevelData.LEVEL_38, 6000);
+            TestGame.play(LevelData.LEVEL_38, 6000);
 
             foreach (string lake in new[] { Names.LAKE_3, Names.LAKE_4, Names.LAKE_1, Names.LAKE_2, Names.LAKE_5 })
-                tap(lake, 500);
-            Assert.Equal(States.INIT, state(Names.STAR));
+                TestGame.tap(lake, 500);
+            Assert.Equal(States.INIT, TestGame.state(Names.STAR));
 
             foreach (string lake in new[] { Names.LAKE_4, Names.LAKE_3, Names.LAKE_1, Names.LAKE_2, Names.LAKE_5 })
-                tap(lake, 500);
+                TestGame.tap(lake, 500);
             Assert.EndsWith("32451", loc.memorySlot);
-            Assert.NotEqual(States.INIT, state(Names.STAR));
+            Assert.NotEqual(States.INIT, TestGame.state(Names.STAR));
         }
 
         [Fact]
         public void aChainWaitsAtAnAsyncActionAndGoesOnWhenItCompletes()
         {
-            play(LevelData.DOG_FEAR_OF_CACTUS);
-            GameObject bed = obj(Names.BED);
+            TestGame.play(LevelData.DOG_FEAR_OF_CACTUS);
+            GameObject bed = TestGame.obj(Names.BED);
             bed.states = new[]
             {
                 new EntityState("fade")
@@ -207,13 +152,13 @@ namespace BackMyBall.Tests
             };
 
             bed.setActiveStateByName("fade");
-            Stage.wait(500);
+            TestGame.run("wait 500");
             Assert.InRange(bed.renderer.alpha, 0.01f, 0.99f);
-            Assert.Equal(States.INIT, state(Names.KAKTUS));
+            Assert.Equal(States.INIT, TestGame.state(Names.KAKTUS));
 
-            Stage.wait(600);
+            TestGame.run("wait 600");
             Assert.Equal(0, bed.renderer.alpha);
-            Assert.Equal(States.READY, state(Names.KAKTUS));
+            Assert.Equal(States.READY, TestGame.state(Names.KAKTUS));
         }
     }
 }

@@ -11,8 +11,8 @@ namespace BackMyBall.Tests
         [Fact]
         public void progressFlagsLanguageAndMuteComeBackAfterARestart()
         {
-            using var game = new CoreGame();
-            AppData data = game.app.data;
+            string folder = TestGame.start();
+            AppData data = TestGame.app.data;
             LevelData.CAT_AND_MOUSE.rate = 3;
             LevelData.CAT_AND_MOUSE.bonusStarAchieved = true;
             LevelData.CAT_AND_MOUSE.isCompleted = true;
@@ -24,34 +24,35 @@ namespace BackMyBall.Tests
             data.messageBundle.setNextLang();
             data.userSelectedLang = data.messageBundle.langNum;
             string chosenLang = data.messageBundle.langId;
-            game.app.musicMuted = true;
-            game.app.saveNow();
+            TestGame.app.musicMuted = true;
+            TestGame.app.saveNow();
 
-            game.start();
+            TestGame.start(folder: folder);
 
-            Assert.NotSame(data, game.app.data);
+            Assert.NotSame(data, TestGame.app.data);
             Assert.Equal("3,True,True,True,False,False,False", LevelData.CAT_AND_MOUSE.getData());
             Assert.True(LevelData.DOG_FEAR_OF_CACTUS.enabled);
             Assert.False(LevelData.MACHINE_ON_THE_REMOTE.enabled);
-            Assert.True(game.app.data.tutorialCompleted && game.app.data.soundWarningShowed && game.app.data.isDiscount);
-            Assert.Equal(7, game.app.data.walkthroughCount);
-            Assert.Equal(chosenLang, game.app.data.messageBundle.langId);
-            Assert.True(game.app.musicMuted);
-            Assert.False(game.app.effectsMuted);
+            Assert.True(TestGame.app.data.tutorialCompleted && TestGame.app.data.soundWarningShowed && TestGame.app.data.isDiscount);
+            Assert.Equal(7, TestGame.app.data.walkthroughCount);
+            Assert.Equal(chosenLang, TestGame.app.data.messageBundle.langId);
+            Assert.True(TestGame.app.musicMuted);
+            Assert.False(TestGame.app.effectsMuted);
         }
 
         [Fact]
         public void aShortOrBadSavedLineLeavesThatLevelAsANewPlayerHasIt()
         {
-            using var game = new CoreGame();
-            game.app.saveNow();
-            XDocument saved = XDocument.Load(game.savedFile);
+            string folder = TestGame.start();
+            TestGame.app.saveNow();
+            string savedFile = Directory.GetFiles(folder)[0];
+            XDocument saved = XDocument.Load(savedFile);
             setLine(saved, LevelData.CAT_AND_MOUSE, "3,True");
             setLine(saved, LevelData.DOG_FEAR_OF_CACTUS, "2,True,yes,True,False,False,False");
             setLine(saved, LevelData.MACHINE_ON_THE_REMOTE, "1,True,True,True,False,False,False");
-            saved.Save(game.savedFile);
+            saved.Save(savedFile);
 
-            game.start();
+            TestGame.start(folder: folder);
 
             Assert.Equal("0,False,True,False,False,False,False", LevelData.CAT_AND_MOUSE.getData());
             Assert.Equal("0,False,False,False,False,False,False", LevelData.DOG_FEAR_OF_CACTUS.getData());
@@ -61,19 +62,19 @@ namespace BackMyBall.Tests
         [Fact]
         public void aResetKeepsTheLanguageAndOpensTheFirstLevelsAgain()
         {
-            using var game = new CoreGame();
-            AppData data = game.app.data;
+            string folder = TestGame.start();
+            AppData data = TestGame.app.data;
             data.messageBundle.setNextLang();
             data.userSelectedLang = data.messageBundle.langNum;
             string chosenLang = data.messageBundle.langId;
             data.tutorialCompleted = true;
             Pack.PACK_ROOM.levels.ForEach(level => { level.enabled = true; level.isCompleted = true; });
 
-            game.app.resetPersistentData();
-            game.start();
+            TestGame.app.resetPersistentData();
+            TestGame.start(folder: folder);
 
-            Assert.Equal(chosenLang, game.app.data.messageBundle.langId);
-            Assert.False(game.app.data.tutorialCompleted);
+            Assert.Equal(chosenLang, TestGame.app.data.messageBundle.langId);
+            Assert.False(TestGame.app.data.tutorialCompleted);
             Assert.All(Pack.TUTORIAL.levels, level => Assert.True(level.enabled));
             Assert.True(LevelData.CAT_AND_MOUSE.enabled && LevelData.LEVEL_21.enabled);
             Assert.False(LevelData.DOG_FEAR_OF_CACTUS.enabled || LevelData.CAT_AND_MOUSE.isCompleted);

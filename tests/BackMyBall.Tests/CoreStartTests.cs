@@ -1,5 +1,6 @@
 using ActionLib.Display;
 using ActionLib.UserInterface;
+using ActionLib.UserInterface.Controls;
 using BackMyBall.Bundles;
 using BackMyBall.UserInterface.Screens;
 using Microsoft.Xna.Framework;
@@ -10,26 +11,31 @@ namespace BackMyBall.Tests
     public class CoreStartTests
     {
         [Fact]
-        public void theStartShowsThePreloaderWhileTheBundlesLoadThenTheMainMenu()
+        public void theStartShowsThePreloaderWhileTheBundlesLoadThenTheMainMenuToMenuMusic()
         {
-            using var game = new CoreGame();
+            TestGame.start();
 
-            string printed = game.output.ToString();
+            string printed = TestGame.output.ToString();
             int preloader = printed.IndexOf("screen: PreloaderScreen");
             Assert.True(preloader >= 0 && printed.IndexOf("screen: MainMenuScreen") > preloader, printed);
             Assert.IsType<MainMenuScreen>(UI.currentScreen);
             Assert.All(AppBundles.persistentBundles, bundle => Assert.True(bundle.isLoaded));
+            Assert.NotNull(TestGame.find<FrameButton>());
+            Assert.NotNull(TestGame.button(InterfaceBundle.icon_option));
+            Assert.NotNull(TestGame.button(InterfaceBundle.icon_more_games));
+            Assert.NotNull(TestGame.button(InterfaceBundle.icon_game_circle));
+            Assert.Contains("music: music/menu", TestGame.show());
         }
 
         [Fact]
         public void playGoesToTheIntroUntilTheTutorialIsCompletedThenToPackSelection()
         {
-            using var game = new CoreGame();
+            TestGame.start();
 
             Stage.execute("tap 512 268");
             Assert.IsType<IntroScreen>(UI.currentScreen);
 
-            game.app.data.tutorialCompleted = true;
+            TestGame.app.data.tutorialCompleted = true;
             Navigation.gotoMainMenu();
             Stage.execute("tap 512 268");
             Assert.IsType<SelectPackScreen>(UI.currentScreen);

@@ -1,35 +1,19 @@
-using System;
-using System.Collections.Generic;
-using System.Globalization;
-using System.IO;
 using System.Linq;
 using ActionLib.Display;
-using ActionLib.Platforms;
 using ActionLib.UserInterface;
+using BackMyBall.Bundles;
 using BackMyBall.Data;
 using BackMyBall.Location;
-using BackMyBall.UserInterface.Buttons;
 using BackMyBall.UserInterface.Screens;
-using Microsoft.Xna.Framework;
 using Xunit;
 
 namespace BackMyBall.Tests
 {
-    public class IslandTests : IDisposable
+    public class IslandTests
     {
         public IslandTests()
         {
-            if (GameLocation.instance != null)
-                GameLocation.disposeInstance();
-            PersistenceProvider.folder = Path.Combine(Path.GetTempPath(), "bmb-island-" + Guid.NewGuid().ToString("N"));
-            Application.createInstance(BuildConfig.CFG_RELEASE, new AppConfig());
-            Stage.wait(1000);
-            Pack.currentPack = Pack.PACK_ISLAND;
-        }
-
-        public void Dispose()
-        {
-            Pack.reset();
+            TestGame.start();
         }
 
         static GameLocation loc
@@ -37,47 +21,16 @@ namespace BackMyBall.Tests
             get { return GameLocation.instance; }
         }
 
-        static void play(LevelData level)
-        {
-            Navigation.playLevel(level);
-            Stage.wait(3000);
-        }
-
-        static void tapAt(Vector2 point)
-        {
-            Stage.execute(string.Format(CultureInfo.InvariantCulture, "tap {0} {1}", point.X, point.Y));
-            Stage.wait(3000);
-        }
-
         static void tap(params string[] names)
         {
             foreach (string name in names)
-            {
-                Rectangle area = loc.hitAreaManager.getHitArea(name);
-                tapAt(loc.content.localToGlobal(area.Center.ToVector2()));
-            }
-        }
-
-        static List<MyIconButton> buttons()
-        {
-            var found = new List<MyIconButton>();
-            var open = new Stack<DisplayObject>(new DisplayObject[] { UI.currentScreen });
-            while (open.Count > 0)
-            {
-                DisplayObject o = open.Pop();
-                if (o is MyIconButton button)
-                    found.Add(button);
-                if (o is DisplayContainer c)
-                    foreach (DisplayObject child in c.children)
-                        open.Push(child);
-            }
-            return found;
+                TestGame.tap(name, 3000);
         }
 
         [Fact]
         public void theRightTapsWinAnIslandLevelAndStartTheNext()
         {
-            play(LevelData.LEVEL_21);
+            TestGame.play(LevelData.LEVEL_21);
 
             tap(Names.EGG, Names.BALL);
             Stage.wait(10000);
@@ -89,7 +42,7 @@ namespace BackMyBall.Tests
         [Fact]
         public void aTapOnTheAlarmBirdLosesTheLevelAndStartsItAgain()
         {
-            play(LevelData.LEVEL_25);
+            TestGame.play(LevelData.LEVEL_25);
             GameLocation first = loc;
             int replays = LevelData.LEVEL_25.numOfReplays;
 
@@ -105,15 +58,14 @@ namespace BackMyBall.Tests
         [Fact]
         public void theWholeBandOfBonusLevel2BringsTheSkipButton()
         {
-            play(LevelData.PACK_2_BONUS);
-            List<MyIconButton> before = buttons();
+            TestGame.play(LevelData.PACK_2_BONUS);
 
             tap(Names.HORSE, Names.ELEPHANT, Names.MONKEY_1, Names.MONKEY_2);
-            Assert.Equal(before.Count, buttons().Count);
+            Assert.Null(TestGame.button(InterfaceBundle.icon_skip));
             tap(Names.CRAB);
 
-            MyIconButton skip = buttons().Except(before).Single();
-            tapAt(skip.localToGlobal(skip.internalBounds.Center.ToVector2()));
+            TestGame.tap(TestGame.button(InterfaceBundle.icon_skip));
+            Stage.wait(3000);
             Assert.IsType<SelectLevelScreen>(UI.currentScreen);
         }
 
@@ -122,7 +74,7 @@ namespace BackMyBall.Tests
         {
             foreach (LevelData level in Pack.PACK_ROOM.levels.Concat(Pack.PACK_ISLAND.levels).Where(level => level != LevelData.LEVEL_40))
                 level.isCompleted = true;
-            play(LevelData.LEVEL_40);
+            TestGame.play(LevelData.LEVEL_40);
 
             tap(Names.FIREFLIES, Names.JAR, Names.BALL);
             Stage.wait(10000);

@@ -1,11 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.Globalization;
-using System.IO;
 using System.Linq;
 using ActionLib.Display;
-using ActionLib.Platforms;
-using ActionLib.UserInterface;
 using BackMyBall.Bundles;
 using BackMyBall.Data;
 using BackMyBall.Location;
@@ -22,12 +17,7 @@ namespace BackMyBall.Tests
 
         public LocTests()
         {
-            if (GameLocation.instance != null)
-                GameLocation.disposeInstance();
-            PersistenceProvider.folder = Path.Combine(Path.GetTempPath(), "bmb-loc-" + Guid.NewGuid().ToString("N"));
-            Application.createInstance(BuildConfig.CFG_RELEASE, new AppConfig());
-            Stage.wait(1000);
-            Pack.currentPack = Pack.PACK_ROOM;
+            TestGame.start();
         }
 
         static GameLocation loc
@@ -35,158 +25,108 @@ namespace BackMyBall.Tests
             get { return GameLocation.instance; }
         }
 
-        static GameObject obj(string name)
-        {
-            return (GameObject)loc.engine.getComponentByName(name);
-        }
-
-        static string at(Vector2 point)
-        {
-            return string.Format(CultureInfo.InvariantCulture, "{0} {1}", point.X, point.Y);
-        }
-
-        /// <summary>The middle of the object's hit area, in stage pixels.</summary>
-        static string on(string name)
-        {
-            Rectangle area = loc.hitAreaManager.getHitArea(name);
-            Assert.False(area.IsEmpty, "no hit area for " + name);
-            return at(loc.content.localToGlobal(new Vector2(area.Center.X, area.Center.Y)));
-        }
-
-        static string show()
-        {
-            var output = new StringWriter();
-            TextWriter old = Stage.output;
-            Stage.output = output;
-            Stage.execute("show");
-            Stage.output = old;
-            return output.ToString();
-        }
-
-        static List<MyIconButton> buttons()
-        {
-            var found = new List<MyIconButton>();
-            var open = new Stack<DisplayObject>(new DisplayObject[] { UI.currentScreen });
-            while (open.Count > 0)
-            {
-                DisplayObject o = open.Pop();
-                if (o is MyIconButton button)
-                    found.Add(button);
-                if (o is DisplayContainer c)
-                    foreach (DisplayObject child in c.children)
-                        open.Push(child);
-            }
-            return found.OrderBy(b => b.localToGlobal().X).ToList();
-        }
-
-        static void play(Action navigate)
-        {
-            navigate();
-            Stage.wait(3000);
-        }
-
         [Fact]
         public void aLevelStartsReadyAndLeavesCleanly()
         {
-            play(() => Navigation.playLevel(LEVEL));
+            TestGame.play(LEVEL);
             GameLocation started = loc;
 
-            string screen = show();
+            string screen = TestGame.show();
             Assert.Contains("screen: LocationScreen", screen);
             Assert.Contains(Application.instance.data.messages.level, screen);
             string musicLine = screen.Split('\n').First(line => line.StartsWith("music:"));
             Assert.Contains(AppSounds.LOC_MUSIC_LIST, music => musicLine.Contains(music.path));
             Assert.Contains(AppSounds.soundSleeping.path + " (loop", screen);
-            Assert.All(buttons(), button => Assert.True(button.enabled));
+            Assert.All(TestGame.visible().OfType<MyIconButton>(), button => Assert.True(button.enabled));
             Assert.True(started.engine.isRunning);
             Assert.True(started.clickable);
 
-            play(() => Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM));
+            Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM);
+            TestGame.run("wait 3000");
 
             Assert.Null(GameLocation.instance);
             Assert.False(started.engine.isRunning);
             Assert.False(started.content.isOnStage);
-            Assert.DoesNotContain(AppSounds.soundSleeping.path, show());
+            Assert.DoesNotContain(AppSounds.soundSleeping.path, TestGame.show());
         }
 
         [Fact]
         public void aTapOnAHitAreaRunsItsClickActionAndATapElsewhereDoesNothing()
         {
-            play(() => Navigation.playLevel(LEVEL));
+            TestGame.play(LEVEL);
             string[] names = { Names.WARDROBE, Names.DOG, Names.BED, Names.ALIEN, Names.BOY, Names.KAKTUS, Names.LAMP, Names.BALL, Names.STAR };
-            Func<string[]> states = () => names.Select(name => obj(name).currentState.name).ToArray();
+            Func<string[]> states = () => names.Select(TestGame.state).ToArray();
 
             string[] before = states();
             Vector2 nowhere = Enumerable.Range(0, 64 * 48).Select(i => new Vector2(i % 64 * 16 + 8, i / 64 * 16 + 8))
                 .First(p => Stage.findTouchTarget(p) == null &&
                             names.All(name => !loc.hitAreaManager.getHitArea(name).Contains(loc.content.globalToLocal(p))));
-            Stage.execute("tap " + at(nowhere));
-            Stage.wait(1000);
+            TestGame.run("tap " + TestGame.at(nowhere), "wait 1000");
             Assert.Equal(before, states());
 
-            Stage.execute("tap " + on(Names.KAKTUS));
-            Stage.wait(1000);
-            Assert.Equal(States.READY, obj(Names.KAKTUS).currentState.name);
+            TestGame.tap(Names.KAKTUS, 1000);
+            Assert.Equal(States.READY, TestGame.state(Names.KAKTUS));
         }
 
         [Fact]
         public void pauseStopsTheLevelAndResumeGoesOn()
         {
-            play(() => Navigation.playLevel(LEVEL));
+            TestGame.play(LEVEL);
 
-            Stage.execute("back");
+            TestGame.run("back");
             Assert.True(loc.engine.isPaused);
-            Assert.Contains(AppSounds.soundSleeping.path + " (loop, paused", show());
-            Stage.execute("tap " + on(Names.KAKTUS));
-            Assert.Equal(States.INIT, obj(Names.KAKTUS).currentState.name);
+            Assert.Contains(AppSounds.soundSleeping.path + " (loop, paused", TestGame.show());
+            TestGame.tap(Names.KAKTUS);
+            Assert.Equal(States.INIT, TestGame.state(Names.KAKTUS));
 
-            Stage.execute("back");
-            Stage.wait(1000);
+            TestGame.run("back", "wait 1000");
             Assert.False(loc.engine.isPaused);
-            Assert.DoesNotContain("paused", show());
-            Stage.execute("tap " + on(Names.KAKTUS));
-            Stage.wait(1000);
-            Assert.Equal(States.READY, obj(Names.KAKTUS).currentState.name);
+            Assert.DoesNotContain("paused", TestGame.show());
+            TestGame.tap(Names.KAKTUS, 1000);
+            Assert.Equal(States.READY, TestGame.state(Names.KAKTUS));
         }
 
         [Fact]
         public void restartBuildsTheLevelAgain()
         {
-            play(() => Navigation.playLevel(LEVEL));
+            TestGame.play(LEVEL);
             GameLocation first = loc;
-            Stage.execute("tap " + on(Names.KAKTUS));
-            Stage.wait(1000);
+            TestGame.tap(Names.KAKTUS, 1000);
 
-            MyIconButton restart = buttons().First();
-            Stage.execute("tap " + at(restart.localToGlobal(restart.internalBounds.Center.ToVector2())));
-            Stage.wait(3000);
+            TestGame.tap(TestGame.button(InterfaceBundle.icon_restart));
+            TestGame.run("wait 3000");
 
             Assert.NotSame(first, loc);
             Assert.False(first.engine.isRunning);
-            Assert.Equal(States.INIT, obj(Names.KAKTUS).currentState.name);
+            Assert.Equal(States.INIT, TestGame.state(Names.KAKTUS));
         }
 
         [Fact]
         public void aRecordedWalkthroughIsReplayedWithoutTheRestartButton()
         {
-            play(() => Navigation.recTutorial(LEVEL));
-            Stage.execute("tap " + on(Names.KAKTUS));
-            Stage.wait(1000);
-            play(() => Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM));
+            Navigation.recTutorial(LEVEL);
+            TestGame.run("wait 3000");
+            TestGame.tap(Names.KAKTUS, 1000);
+            Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM);
+            TestGame.run("wait 3000");
 
             Navigation.playTutorial(LEVEL);
-            Stage.wait(100);
-            Assert.Equal(States.INIT, obj(Names.KAKTUS).currentState.name);
-            Assert.False(buttons().First().visible);
-            Stage.wait(5000);
+            TestGame.run("wait 100");
+            Assert.Equal(States.INIT, TestGame.state(Names.KAKTUS));
+            Assert.Null(TestGame.button(InterfaceBundle.icon_restart));
+            TestGame.run("wait 5000");
 
-            Assert.Equal(States.READY, obj(Names.KAKTUS).currentState.name);
+            Assert.Equal(States.READY, TestGame.state(Names.KAKTUS));
         }
 
         [Fact]
         public void watchingALevelNeverRecordedFails()
         {
-            Exception error = Record.Exception(() => play(() => Navigation.playTutorial(LevelData.TV_AND_BALL)));
+            Exception error = Record.Exception(() =>
+            {
+                Navigation.playTutorial(LevelData.TV_AND_BALL);
+                TestGame.run("wait 3000");
+            });
 
             Assert.Equal("history is empty for " + LevelData.TV_AND_BALL.id, error.Message);
         }
@@ -194,22 +134,19 @@ namespace BackMyBall.Tests
         [Fact]
         public void heldPanpipeHolesPlayNotesAndEachNewNoteMarksTheSlot()
         {
-            play(() => Navigation.playLevel(LevelData.PACK_1_BONUS));
-            Stage.execute("tap " + on(Names.TUBE));
+            TestGame.play(LevelData.PACK_1_BONUS);
+            TestGame.tap(Names.TUBE);
 
-            Stage.execute("press " + on(Names.HOLE_1));
-            Stage.wait(200);
-            Assert.Contains(AppSounds.soundBonusLevelDo.path + " (loop", show());
+            TestGame.run("press " + TestGame.at(Names.HOLE_1), "wait 200");
+            Assert.Contains(AppSounds.soundBonusLevelDo.path + " (loop", TestGame.show());
             Assert.Equal("1", loc.memorySlot);
 
-            Stage.execute("move " + on(Names.HOLE_2));
-            Stage.wait(200);
-            Assert.Contains(AppSounds.soundBonusLevelRe.path + " (loop", show());
+            TestGame.run("move " + TestGame.at(Names.HOLE_2), "wait 200");
+            Assert.Contains(AppSounds.soundBonusLevelRe.path + " (loop", TestGame.show());
             Assert.Equal("11", loc.memorySlot);
 
-            Stage.execute("release");
-            Stage.wait(1000);
-            string sounds = show();
+            TestGame.run("release", "wait 1000");
+            string sounds = TestGame.show();
             Assert.DoesNotContain(AppSounds.soundBonusLevelDo.path, sounds);
             Assert.DoesNotContain(AppSounds.soundBonusLevelRe.path, sounds);
         }

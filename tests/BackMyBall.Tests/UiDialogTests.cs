@@ -15,45 +15,47 @@ namespace BackMyBall.Tests
 	{
 		static void tapCheat(string label)
 		{
-			UiApp.tap(UiApp.find<ButtonBase>(b => b.children.OfType<TextLabel>().Any(l => l.text == label)));
+			TestGame.tap(TestGame.find<ButtonBase>(b => b.children.OfType<TextLabel>().Any(l => l.text == label)));
 		}
 
 		[Fact]
 		public void theMainMenuCheatsShowTheLogAndTheRatePromptOpensTheStore()
 		{
-			UiApp.start(config: BuildConfig.CFG_DEBUG);
+			TestGame.start(config: BuildConfig.CFG_DEBUG);
 			ActionLib.Common.Logging.Logger.defaultLogger.error("a line for the log");
 
 			tapCheat("cheats");
 			tapCheat("debug: show log");
 			var log = Assert.IsType<LogDialog>(Assert.Single(UI.dialogs));
-			Assert.Contains(UiApp.visible(log).OfType<TextLabel>(), l => l.text.Contains("a line for the log"));
-			UiApp.tap(UiApp.button(InterfaceBundle.icon_no));
-			UiApp.run("wait 300");
+			Assert.Contains(TestGame.visible(log).OfType<TextLabel>(), l => l.text.Contains("a line for the log"));
+			TestGame.run("wait 500");
+			TestGame.tap(TestGame.button(InterfaceBundle.icon_no));
+			TestGame.run("wait 300");
 			Assert.Empty(UI.dialogs);
 
 			tapCheat("cheats");
 			tapCheat("rate");
 			Assert.IsType<ConfirmDialog>(Assert.Single(UI.dialogs));
-			UiApp.tap(UiApp.button(InterfaceBundle.icon_yes));
+			TestGame.run("wait 500");
+			TestGame.tap(TestGame.button(InterfaceBundle.icon_yes));
 			Assert.Contains(ShowRateDialogCommand.STORE_URL, AppPlatform.instance.openedUrls);
 		}
 
 		[Fact]
 		public void theWalkthroughPanelShowsTheOfferAndHoldsItsBuyButtonForASecond()
 		{
-			UiApp.start();
-			UiApp.app.data.isDiscount = true;
+			TestGame.start();
+			TestGame.app.data.isDiscount = true;
 			var panel = new BuyWalkThroughPanel(new WalkThroughStuff(5, "$0.99")) { parent = UI.currentScreen };
 
-			var labels = UiApp.visible(panel).OfType<TextLabel>().Select(l => l.text).ToList();
+			var labels = TestGame.visible(panel).OfType<TextLabel>().Select(l => l.text).ToList();
 			Assert.Contains("x10", labels);
 			Assert.Contains("$0.99", labels);
 
-			var buy = UiApp.find<ShopPanelBack>().button;
-			UiApp.tap(buy);
+			var buy = TestGame.find<ShopPanelBack>().button;
+			TestGame.tap(buy);
 			Assert.False(buy.enabled);
-			UiApp.run("wait 1100");
+			TestGame.run("wait 1100");
 			Assert.True(buy.enabled);
 		}
 	}

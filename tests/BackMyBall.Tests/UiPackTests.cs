@@ -16,9 +16,9 @@ namespace BackMyBall.Tests
 	{
 		static LevelPackScroll openPacks()
 		{
-			UiApp.start();
-			UiApp.tap(UiApp.find<ActionLib.UserInterface.Controls.FrameButton>());
-			return UiApp.find<LevelPackScroll>();
+			TestGame.start(tutorialCompleted: true);
+			TestGame.tap(TestGame.find<ActionLib.UserInterface.Controls.FrameButton>());
+			return TestGame.find<LevelPackScroll>();
 		}
 
 		static void collectStars(Pack pack, int count)
@@ -34,13 +34,13 @@ namespace BackMyBall.Tests
 			Vector2 centre = scroll.activePack.localToGlobal();
 			Assert.Same(Pack.PACK_ROOM, scroll.activePack.data.pack);
 
-			UiApp.run($"press {centre.X} {centre.Y}", $"move {centre.X - 150} {centre.Y}", "release", "wait 500");
+			TestGame.run($"press {centre.X} {centre.Y}", $"move {centre.X - 150} {centre.Y}", "release", "wait 500");
 			Assert.Same(Pack.PACK_ISLAND, scroll.activePack.data.pack);
 			Assert.Equal(centre, scroll.activePack.localToGlobal());
 
-			UiApp.run($"press {centre.X} {centre.Y}", $"move {centre.X + 150} {centre.Y}", "release", "wait 500");
+			TestGame.run($"press {centre.X} {centre.Y}", $"move {centre.X + 150} {centre.Y}", "release", "wait 500");
 			Assert.Same(Pack.PACK_ROOM, scroll.activePack.data.pack);
-			UiApp.run($"tap {centre.X} {centre.Y}");
+			TestGame.run($"tap {centre.X} {centre.Y}");
 			Assert.IsType<SelectLevelScreen>(UI.currentScreen);
 			Assert.Same(Pack.PACK_ROOM, Pack.currentPack);
 		}
@@ -50,46 +50,46 @@ namespace BackMyBall.Tests
 		{
 			var scroll = openPacks();
 			Vector2 centre = scroll.activePack.localToGlobal();
-			UiApp.run($"press {centre.X} {centre.Y}", $"move {centre.X - 150} {centre.Y}", "release", "wait 500");
-			Assert.NotNull(UiApp.find<Sprite>(s => s.resource == InterfaceBundle.icon_lock_big));
+			TestGame.run($"press {centre.X} {centre.Y}", $"move {centre.X - 150} {centre.Y}", "release", "wait 500");
+			Assert.NotNull(TestGame.find<Sprite>(s => s.resource == InterfaceBundle.icon_lock_big));
 
-			UiApp.run($"tap {centre.X} {centre.Y}");
+			TestGame.run($"tap {centre.X} {centre.Y}");
 			var dialog = Assert.IsType<BonusStarDialog>(Assert.Single(UI.dialogs));
-			Assert.Contains(UiApp.visible(dialog).OfType<TextLabel>(), l => l.text == "0/" + Pack.PACK_ISLAND.starsToOpen);
+			Assert.Contains(TestGame.visible(dialog).OfType<TextLabel>(), l => l.text == "0/" + Pack.PACK_ISLAND.starsToOpen);
 			Assert.IsType<SelectPackScreen>(UI.currentScreen);
 		}
 
 		[Fact]
 		public void aFreshlyUnlockedPackIsScrolledToAndItsLockOpens()
 		{
-			UiApp.start();
+			TestGame.start(tutorialCompleted: true);
 			collectStars(Pack.PACK_ROOM, Pack.PACK_ISLAND.starsToOpen);
 			var island = LevelPackRendererData.packList[1];
 			island.isShowUnlockAnim = true;
-			UiApp.tap(UiApp.find<ActionLib.UserInterface.Controls.FrameButton>());
-			var scroll = UiApp.find<LevelPackScroll>();
+			TestGame.tap(TestGame.find<ActionLib.UserInterface.Controls.FrameButton>());
+			var scroll = TestGame.find<LevelPackScroll>();
 			Vector2 centre = scroll.packRenders.First.Value.localToGlobal();
 
 			Assert.NotEqual(centre, scroll.activePack.localToGlobal());
-			Assert.NotNull(UiApp.find<Sprite>(s => s.resource == InterfaceBundle.icon_lock_big));
-			UiApp.run("wait 1200");
+			Assert.NotNull(TestGame.find<Sprite>(s => s.resource == InterfaceBundle.icon_lock_big));
+			TestGame.run("wait 1200");
 			Assert.Same(island, scroll.activePack.data);
 			Assert.Equal(centre, scroll.activePack.localToGlobal());
 			Assert.False(island.isShowUnlockAnim);
-			Assert.Null(UiApp.find<Sprite>(s => s.resource == InterfaceBundle.icon_lock_big));
+			Assert.Null(TestGame.find<Sprite>(s => s.resource == InterfaceBundle.icon_lock_big));
 		}
 
 		[Fact]
 		public void aLockedLevelTileDoesNothingAndAnOpenOneStartsItsLevel()
 		{
-			UiApp.start();
+			TestGame.start();
 			Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM);
 			var tiles = UI.currentScreen.children.OfType<SelectLevelButton>().ToList();
 			Assert.Equal(20, tiles.Count);
 
-			UiApp.tap(tiles[1]);
+			TestGame.tap(tiles[1]);
 			Assert.IsType<SelectLevelScreen>(UI.currentScreen);
-			UiApp.tap(tiles[0]);
+			TestGame.tap(tiles[0]);
 			Assert.IsType<LocationScreen>(UI.currentScreen);
 			Assert.Equal(0, Pack.PACK_ROOM.getCurrentLevelData().num);
 		}
@@ -97,15 +97,15 @@ namespace BackMyBall.Tests
 		[Fact]
 		public void theBonusButtonShowsTheStarCountWhileLockedAndStartsTheBonusLevelOnceOpen()
 		{
-			UiApp.start();
+			TestGame.start();
 			Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM);
-			UiApp.tap(UiApp.find<BonusLevelButton>());
+			TestGame.tap(TestGame.find<BonusLevelButton>());
 			var dialog = Assert.IsType<BonusStarDialog>(Assert.Single(UI.dialogs));
-			Assert.Contains(UiApp.visible(dialog).OfType<TextLabel>(), l => l.text == "0/" + Pack.PACK_ROOM.getTotalStars());
+			Assert.Contains(TestGame.visible(dialog).OfType<TextLabel>(), l => l.text == "0/" + Pack.PACK_ROOM.getTotalStars());
 
 			collectStars(Pack.PACK_ROOM, Pack.PACK_ROOM.getTotalStars());
 			Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM);
-			UiApp.tap(UiApp.find<BonusLevelButton>());
+			TestGame.tap(TestGame.find<BonusLevelButton>());
 			Assert.IsType<LocationScreen>(UI.currentScreen);
 			Assert.True(Pack.PACK_ROOM.getCurrentLevelData().isBonusLevel);
 		}

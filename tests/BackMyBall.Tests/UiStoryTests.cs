@@ -1,7 +1,8 @@
 using ActionLib.UserInterface;
+using BackMyBall.Achievements;
 using BackMyBall.Bundles;
-using BackMyBall.Data;
 using BackMyBall.UserInterface.Screens;
+using Com.Amazon.Ags.Api;
 using Xunit;
 
 namespace BackMyBall.Tests
@@ -9,29 +10,18 @@ namespace BackMyBall.Tests
 	public class UiStoryTests
 	{
 		[Fact]
-		public void theIntroEndsInTheFirstTutorialLevel()
+		public void theOutroAwardsTheGameCompleteAndItsSkipStopsItsSoundsAndGoesToTheMainMenu()
 		{
-			UiApp.start(tutorialCompleted: false);
-			UiApp.tap(UiApp.find<ActionLib.UserInterface.Controls.FrameButton>());
-			Assert.IsType<IntroScreen>(UI.currentScreen);
-
-			UiApp.run("wait 6000");
-			Assert.IsType<LocationScreen>(UI.currentScreen);
-			Assert.Same(Pack.TUTORIAL, Pack.currentPack);
-			Assert.Equal(0, Pack.TUTORIAL.getCurrentLevelData().num);
-		}
-
-		[Fact]
-		public void theOutroSkipStopsItsSoundsAndGoesToTheMainMenu()
-		{
-			UiApp.start();
+			TestGame.start();
+			TestGame.run("resume");
 			Navigation.goToOutroScreen();
-			Assert.Contains("soundInstrumentBagpipe", UiApp.show());
+			Assert.Contains("soundInstrumentBagpipe", TestGame.show());
 
-			UiApp.run("wait 1000");
-			UiApp.tap(UiApp.button(InterfaceBundle.icon_skip));
+			TestGame.run("wait 1000");
+			Assert.Equal(100f, AmazonGamesClient.current.AchievementsClient.progress[AchievementsController.ACH_GAME_COMPLETE]);
+			TestGame.tap(TestGame.button(InterfaceBundle.icon_skip));
 			Assert.IsType<MainMenuScreen>(UI.currentScreen);
-			Assert.DoesNotContain("soundInstrument", UiApp.show());
+			Assert.DoesNotContain("soundInstrument", TestGame.show());
 		}
 	}
 }

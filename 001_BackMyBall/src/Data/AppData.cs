@@ -16,10 +16,21 @@ namespace BackMyBall.Data
         public int walkthroughCount;
         public bool isDiscount;
 
+        int _userSelectedLang = -1;
+
         /// <summary>
-        /// The language number the player picked, or -1 while the platform's language decides.
+        /// The language number the player picked, or -1 while the platform's language decides. A
+        /// new choice is saved.
         /// </summary>
-        public int userSelectedLang = -1;
+        public int userSelectedLang
+        {
+            get { return _userSelectedLang; }
+            set
+            {
+                _userSelectedLang = value;
+                Application.instance.saveLater();
+            }
+        }
 
         public Messages messages
         {

@@ -72,7 +72,7 @@ namespace BackMyBall.Data
                 xml.readBool("soundWarningShowed", ref data.soundWarningShowed);
                 xml.readInt("walkthroughCount", ref data.walkthroughCount);
                 xml.readBool("isDiscount", ref data.isDiscount);
-                xml.readInt("userSelectedLang", ref data.userSelectedLang);
+                data.userSelectedLang = xml.readInt("userSelectedLang", data.userSelectedLang);
                 app.musicMuted = xml.readBool("musicMuted", app.musicMuted);
                 app.effectsMuted = xml.readBool("effectsMuted", app.effectsMuted);
             }

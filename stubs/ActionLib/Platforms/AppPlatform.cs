@@ -46,6 +46,7 @@ namespace ActionLib.Platforms
 		{
 			openedUrls.Add(url);
 			logger.infoFormat("openUrl {0}", url);
+			Console.Error.WriteLine("browser: " + url);
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace ActionLib.Platforms
 	public class PersistenceProvider
 	{
 		/// <summary>Where the files go; tests point it at a temporary folder.</summary>
-		public static string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "BackMyBall");
+		public static string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify), "BackMyBall");
 
 		public static readonly PersistenceProvider instance = new PersistenceProvider();
 
