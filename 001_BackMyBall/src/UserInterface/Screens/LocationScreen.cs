@@ -194,6 +194,7 @@ namespace BackMyBall.UserInterface.Screens
         {
             _pauseButton.enabled = true;
             _replayButton.enabled = true;
+            _pauseButton.alpha = _replayButton.alpha = 1;
         }
 
         protected override void onActivate()
