@@ -134,6 +134,31 @@ namespace BackMyBall.Tests
             Assert.NotEqual(States.INIT, TestGame.state(Names.STAR));
         }
 
+        /// <summary>Level14: a full bath sets FULL again from FULL's own chain while it waits for the soap.</summary>
+        [Fact]
+        public void aStateSetAgainFromItsOwnChainIsLeftAsItIs()
+        {
+            TestGame.play(LevelData.DOG_IN_THE_BUBBLE);
+            TestGame.tap(Names.BATH, 3000);
+            Assert.Equal(States.FULL, TestGame.state(Names.BATH));
+
+            TestGame.tap(Names.SOAP, 3000);
+            Assert.Equal(States.HAS_BUBBLES, TestGame.state(Names.BATH));
+        }
+
+        /// <summary>Level20: the lamp reads the state of the candy the level has already removed.</summary>
+        [Fact]
+        public void aRemovedObjectKeepsTheStateOthersCheck()
+        {
+            TestGame.play(LevelData.CANDY_IN_THE_AQUARIUM);
+            foreach (string name in new[] { Names.SWITCH, Names.CHANDELIER, Names.CANDY, Names.LAMP })
+                TestGame.tap(name, 2500);
+            Assert.False(TestGame.obj(Names.CANDY).renderer.visible);
+
+            TestGame.tap(Names.BALL, 4000);
+            Assert.True(LevelData.CANDY_IN_THE_AQUARIUM.isCompleted);
+        }
+
         [Fact]
         public void aChainWaitsAtAnAsyncActionAndGoesOnWhenItCompletes()
         {

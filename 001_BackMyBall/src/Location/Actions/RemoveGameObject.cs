@@ -1,7 +1,8 @@
 namespace BackMyBall.Location.Actions
 {
     /// <summary>
-    /// Takes the named object out of the location: its clip goes and it takes no more taps.
+    /// Takes the named object out of the location: its clip goes and it takes no more taps. It
+    /// keeps its state, which later checks of other objects still read.
     /// </summary>
     public class RemoveGameObject : ActionBase
     {
@@ -11,7 +12,11 @@ namespace BackMyBall.Location.Actions
 
         public override void execute()
         {
-            if ( target != null ) { loc.engine.removeComponent( target ); }
+            if ( target != null )
+            {
+                target.renderer.visible = false;
+                target.disabled = true;
+            }
         }
     }
 }

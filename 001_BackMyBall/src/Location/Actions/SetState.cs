@@ -1,8 +1,9 @@
 namespace BackMyBall.Location.Actions
 {
     /// <summary>
-    /// Moves the named object to the state, running that state's actions (again, when it is
-    /// already current). A state the object does not declare leaves it as it is.
+    /// Moves the named object to the state, running that state's actions. An object already in
+    /// that state stays as it is (levels set a state from its own chain), and a state the object
+    /// does not declare leaves it as it is.
     /// </summary>
     public class SetState : ActionBase
     {
@@ -15,7 +16,10 @@ namespace BackMyBall.Location.Actions
 
         public override void execute()
         {
-            if ( target != null ) { target.setActiveStateByName( _state ); }
+            if ( target != null && ( target.currentState == null || target.currentState.name != _state ) )
+            {
+                target.setActiveStateByName( _state );
+            }
         }
     }
 }

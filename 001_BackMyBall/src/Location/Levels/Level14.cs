@@ -67,10 +67,8 @@ namespace BackMyBall.Location.Levels
 					new EntityState(States.FULL, null) {
 						actions = new ActionBase[] {
 							new CheckObjectState(Names.SOAP, States.DISABLED) {
-								// Re-entering FULL from FULL re-runs this check, so the bath waits
-								// in FULL until the soap reaches DISABLED and then moves on to
-								// HAS_BUBBLES. Removing the false branch would leave a full bath
-								// without bubbles once soap is added later.
+								// Setting FULL from FULL leaves the bath as it is, so it waits in
+								// FULL until the soap's own chain moves it on to HAS_BUBBLES.
 								trueAction = new SetState(Names.BATH, States.HAS_BUBBLES),
 								falseAction = new SetState(Names.BATH, States.FULL)
 							}
