@@ -3,6 +3,7 @@ using ActionLib.Display;
 using ActionLib.UserInterface;
 using BackMyBall.Bundles;
 using BackMyBall.Data;
+using BackMyBall.Location;
 using BackMyBall.UserInterface.Controls;
 using BackMyBall.UserInterface.Dialogs;
 using BackMyBall.UserInterface.LevelPack;
@@ -63,10 +64,17 @@ namespace BackMyBall.Tests
 		public void aFreshlyUnlockedPackIsScrolledToAndItsLockOpens()
 		{
 			TestGame.start(tutorialCompleted: true);
-			collectStars(Pack.PACK_ROOM, Pack.PACK_ISLAND.starsToOpen);
+			foreach (var level in Pack.PACK_ROOM.levels.Where(l => !l.isBonusLevel && l != LevelData.DOG_FEAR_OF_CACTUS).Take(Pack.PACK_ISLAND.starsToOpen - 1))
+				level.bonusStarAchieved = true;
 			var island = LevelPackRendererData.packList[1];
-			island.isShowUnlockAnim = true;
-			TestGame.tap(TestGame.find<ActionLib.UserInterface.Controls.FrameButton>());
+			// The star that opens the island: Level2's, after the cactus and the lamp.
+			TestGame.play(LevelData.DOG_FEAR_OF_CACTUS);
+			TestGame.tap(Names.KAKTUS, 2000);
+			TestGame.tap(Names.LAMP, 1000);
+			TestGame.tap(Names.STAR, 300);
+			TestGame.tap(Names.STAR, 2000);
+			Assert.True(island.isShowUnlockAnim);
+			Navigation.gotoSelectPackScreen();
 			var scroll = TestGame.find<LevelPackScroll>();
 			Vector2 centre = scroll.packRenders.First.Value.localToGlobal();
 
