@@ -41,8 +41,14 @@ namespace BackMyBall
             UI.showScreen(new SelectLevelScreen(pack));
         }
 
+        /// <summary>
+        /// Starts the level for the player; a level started before counts as started a second time.
+        /// </summary>
         public static void playLevel(LevelData levelData)
         {
+            if (levelData.isStarted)
+                levelData.isStartedSecondTime = true;
+            levelData.isStarted = true;
             UI.showScreen(new LocationScreen(levelData, LocationBehavior.GAME_PLAY));
         }
 

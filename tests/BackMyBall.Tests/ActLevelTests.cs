@@ -51,7 +51,7 @@ namespace BackMyBall.Tests
             // One of the room pack's 20 levels.
             Assert.Equal(5f, AmazonGamesClient.current.AchievementsClient.progress[AchievementsController.ACH_PACK_ROOM]);
             TestGame.start(folder: _folder);
-            Assert.True(LevelData.DOG_FEAR_OF_CACTUS.isCompleted);
+            Assert.True(LevelData.DOG_FEAR_OF_CACTUS.isCompleted && LevelData.DOG_FEAR_OF_CACTUS.isStarted);
             Assert.True(LevelData.MACHINE_ON_THE_REMOTE.enabled);
         }
 

@@ -1,7 +1,6 @@
 using System;
 using ActionLib.Display;
 using ActionLib.Engine.Resources;
-using BackMyBall.Abstracts;
 using Microsoft.Xna.Framework;
 
 namespace BackMyBall.UserInterface

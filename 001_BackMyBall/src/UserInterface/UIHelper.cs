@@ -1,6 +1,5 @@
 using ActionLib.Display;
 using ActionLib.Engine.Resources;
-using BackMyBall.Abstracts;
 
 namespace BackMyBall.UserInterface
 {

@@ -1,5 +1,4 @@
 // Stand-in of the in-house engine ActionLib (headless): a shader effect; no GPU, so it only keeps its parameters and their values.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;

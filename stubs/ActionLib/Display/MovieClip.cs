@@ -36,11 +36,6 @@ namespace ActionLib.Display
 			this.parent = parent;
 		}
 
-		public MovieClipResource resource
-		{
-			get { return _resource; }
-		}
-
 		public bool isPlaying { get; private set; }
 
 		public int totalFrames

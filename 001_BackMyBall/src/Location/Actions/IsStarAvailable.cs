@@ -1,5 +1,3 @@
-using BackMyBall.Location;
-
 namespace BackMyBall.Location.Actions
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using ActionLib.Display;
 using ActionLib.UserInterface.Controls;
-using BackMyBall.Abstracts;
 using BackMyBall.Bundles;
 
 namespace BackMyBall.UserInterface.Dialogs

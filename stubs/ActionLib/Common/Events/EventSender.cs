@@ -18,16 +18,6 @@ namespace ActionLib.Common.Events
 			_handlers.Remove(handler);
 		}
 
-		public void operator +=(Action handler)
-		{
-			add(handler);
-		}
-
-		public void operator -=(Action handler)
-		{
-			remove(handler);
-		}
-
 		public void dispatch()
 		{
 			foreach (Action h in _handlers.ToArray())

@@ -1,5 +1,4 @@
 // Stand-in of the in-house engine ActionLib (headless): named loggers with levels; messages below a logger's level are dropped.
-using System;
 using System.Collections.Generic;
 using ActionLib.Common.Logging.Adapters;
 

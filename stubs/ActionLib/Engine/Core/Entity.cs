@@ -7,11 +7,6 @@ namespace ActionLib.Engine.Core
 	{
 		readonly List<Component> _components = new List<Component>();
 
-		public IReadOnlyList<Component> components
-		{
-			get { return _components; }
-		}
-
 		/// <summary>Added to an entity of a running engine, the component is initialised at once.</summary>
 		public void addComponent(Component component)
 		{

@@ -3,6 +3,5 @@ namespace ActionLib.Engine.Media
 {
 	public interface IMuteable
 	{
-		bool muted { get; set; }
 	}
 }

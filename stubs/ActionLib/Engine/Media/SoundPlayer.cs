@@ -11,8 +11,6 @@ namespace ActionLib.Engine.Media
 		private class Playing
 		{
 			public SoundResource sound;
-			/// <summary>-1 repeats until stopped.</summary>
-			public int loops;
 			public bool paused;
 		}
 
@@ -68,7 +66,7 @@ namespace ActionLib.Engine.Media
 			}
 			if (_playing.Count >= channels)
 				_playing.RemoveAt(0);
-			_playing.Add(new Playing { sound = sound, loops = loops });
+			_playing.Add(new Playing { sound = sound });
 		}
 
 		/// <summary>The engine's full form; the stand-in keeps the loops only.</summary>

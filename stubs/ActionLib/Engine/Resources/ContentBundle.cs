@@ -10,10 +10,6 @@ namespace ActionLib.Engine.Resources
         {
         }
 
-        public ContentBundle(string name) : base(name)
-        {
-        }
-
         protected override IEnumerable<IResource> ownResources()
         {
             foreach (var field in GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static))

@@ -3,6 +3,5 @@ namespace ActionLib.Engine.Resources
 {
     public interface IResource
     {
-        string path { get; }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in of the in-house engine ActionLib (headless): a button control; a touch that begins and ends on it clicks it.
 using System;
-using ActionLib.Display;
 using Microsoft.Xna.Framework;
 
 namespace ActionLib.UserInterface.Controls
