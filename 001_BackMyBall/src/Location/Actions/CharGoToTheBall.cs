@@ -17,7 +17,8 @@ namespace BackMyBall.Location.Actions
         /// <summary>Location pixels a millisecond.</summary>
         const float WALK_SPEED = 0.2f;
 
-        static readonly Vector2Property<Position> POSITION = new Vector2Property<Position>(
+        /// <summary>A game object's position as a tween property (the star's flight uses it too).</summary>
+        internal static readonly Vector2Property<Position> POSITION = new Vector2Property<Position>(
             position => new Vector2( position.x, position.y ),
             ( position, value ) => { position.x = value.X; position.y = value.Y; } );
 

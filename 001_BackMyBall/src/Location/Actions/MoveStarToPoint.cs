@@ -1,7 +1,5 @@
-using ActionLib.Engine.Data;
 using ActionLib.Engine.Renderers;
 using ActionLib.Motion;
-using ActionLib.Motion.Properties;
 using BackMyBall.Bundles;
 using Microsoft.Xna.Framework;
 
@@ -14,10 +12,6 @@ namespace BackMyBall.Location.Actions
     public class MoveStarToPoint : ActionBase
     {
         const int FLY_DURATION = 1000;
-
-        static readonly Vector2Property<Position> POSITION = new Vector2Property<Position>(
-            position => new Vector2( position.x, position.y ),
-            ( position, value ) => { position.x = value.X; position.y = value.Y; } );
 
         public MoveStarToPoint( string name ) : base( name )
         {
@@ -39,7 +33,7 @@ namespace BackMyBall.Location.Actions
             Vector2 slot = location.locScreen.localToGlobal( location.locScreen.starPosition );
             Vector2 point = renderer.layer.globalToLocal( slot );
 
-            TweenUtil.tweenSelf( target.position, FLY_DURATION, POSITION, point ).onComplete( () =>
+            TweenUtil.tweenSelf( target.position, FLY_DURATION, CharGoToTheBall.POSITION, point ).onComplete( () =>
             {
                 if ( GameLocation.instance != location ) { return; }
                 renderer.resource = InterfaceBundle.mcCandyStarInUpPanel;
