@@ -22,13 +22,23 @@ namespace BackMyBall
                 return 1;
             }
 
+            start(config);
+            Stage.runCommands(Console.In);
+            return 0;
+        }
+
+        /// <summary>
+        /// Creates the activity and the game, then resumes the activity, as Android does right
+        /// after creating it.
+        /// </summary>
+        internal static void start(BuildConfig config)
+        {
             var activity = new AndroidActivityBase();
             GameCenterApiAmazon.initialize(activity);
             Application.createInstance(config, new AppConfig { isGameCircleEnabled = true, isBulkyServicesEnabled = true });
 
             Stage.exitHandler = Application.instance.exit;
-            Stage.runCommands(Console.In);
-            return 0;
+            Stage.execute("resume");
         }
 
         static bool tryParseConfig(string name, out BuildConfig config)

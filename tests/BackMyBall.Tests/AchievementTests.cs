@@ -9,7 +9,7 @@ using Xunit;
 namespace BackMyBall.Tests
 {
     /// <summary>
-    /// The game brought to the front so that it signs in; the awards are read back from the
+    /// The game signs in as its start resumes the activity; the awards are read back from the
     /// GameCircle client. The pack award is checked with the win in ActLevelTests, the outro's
     /// with its skip in UiStoryTests.
     /// </summary>
@@ -18,7 +18,6 @@ namespace BackMyBall.Tests
         public AchievementTests()
         {
             TestGame.start();
-            TestGame.run("resume", "wait 1000");
         }
 
         static Dictionary<string, float> progress

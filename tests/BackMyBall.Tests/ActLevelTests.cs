@@ -33,14 +33,13 @@ namespace BackMyBall.Tests
             Assert.Equal(States.HIDE, TestGame.state(Names.DOG));
         }
 
-        /// <summary>Signed in to GameCircle, the win also awards the room pack's progress (issue 11).</summary>
+        /// <summary>Signed in to GameCircle, the win also awards the room pack's progress.</summary>
         [Fact]
         public void aLevelIsWonByTapsItsNextLevelEnabledBothSavedAndThePacksProgressAwarded()
         {
             var completed = new List<LevelData>();
             Action<LevelData> onCompleted = completed.Add;
             LevelData.levelCompletedEvent.add(onCompleted);
-            TestGame.run("resume");
 
             clearTheDogsWay();
             TestGame.tap(Names.BALL, 3000);

@@ -38,6 +38,12 @@ namespace BackMyBall.Tests
             Assert.Equal(chosenLang, TestGame.app.data.messageBundle.langId);
             Assert.True(TestGame.app.musicMuted);
             Assert.False(TestGame.app.effectsMuted);
+
+            // A setting changed after the restart is saved too.
+            TestGame.app.musicMuted = false;
+            TestGame.run("wait 100");
+            TestGame.start(folder: folder);
+            Assert.False(TestGame.app.musicMuted);
         }
 
         [Fact]

@@ -37,7 +37,7 @@ namespace BackMyBall.Tests
         }
 
         [Fact]
-        public void theTutorialIsPlayedByTapsFromTheIntrosEndToPackSelection()
+        public void theTutorialIsPlayedByTapsFromTheIntrosSkipToPackSelection()
         {
             var solutions = new Dictionary<LevelData, string[]>
             {
@@ -48,6 +48,7 @@ namespace BackMyBall.Tests
             };
             Navigation.playIntro();
             Assert.IsType<IntroScreen>(UI.currentScreen);
+            TestGame.tap(TestGame.button(InterfaceBundle.icon_skip));
 
             foreach (var level in solutions)
             {

@@ -102,21 +102,31 @@ namespace BackMyBall.Tests
         }
 
         [Fact]
-        public void aRecordedWalkthroughIsReplayedWithoutTheRestartButton()
+        public void aRecordedWalkthroughIsReplayedOnTheSameSpotsWithoutTheRestartButton()
         {
-            Navigation.recTutorial(LEVEL);
-            TestGame.run("wait 3000");
-            TestGame.tap(Names.KAKTUS, 1000);
-            Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM);
-            TestGame.run("wait 3000");
+            // A high-definition screen: the root is scaled by 4 and the content shifted.
+            Stage.size = new Point(4096, 3072);
+            try
+            {
+                TestGame.start();
+                Navigation.recTutorial(LEVEL);
+                TestGame.run("wait 3000");
+                TestGame.tap(Names.KAKTUS, 1000);
+                Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM);
+                TestGame.run("wait 3000");
 
-            Navigation.playTutorial(LEVEL);
-            TestGame.run("wait 100");
-            Assert.Equal(States.INIT, TestGame.state(Names.KAKTUS));
-            Assert.Null(TestGame.button(InterfaceBundle.icon_restart));
-            TestGame.run("wait 5000");
+                Navigation.playTutorial(LEVEL);
+                TestGame.run("wait 100");
+                Assert.Equal(States.INIT, TestGame.state(Names.KAKTUS));
+                Assert.Null(TestGame.button(InterfaceBundle.icon_restart));
+                TestGame.run("wait 5000");
 
-            Assert.Equal(States.READY, TestGame.state(Names.KAKTUS));
+                Assert.Equal(States.READY, TestGame.state(Names.KAKTUS));
+            }
+            finally
+            {
+                Stage.size = new Point(1024, 768);
+            }
         }
 
         [Fact]

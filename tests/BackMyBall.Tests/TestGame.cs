@@ -7,8 +7,6 @@ using ActionLib.Display;
 using ActionLib.Engine.Media;
 using ActionLib.Engine.Resources;
 using ActionLib.Platforms;
-using ActionLib.Platforms.Android;
-using ActionLib.Services.GameCenter.amazon;
 using BackMyBall.Data;
 using BackMyBall.Location;
 using BackMyBall.Location.Abstracts;
@@ -64,10 +62,7 @@ namespace BackMyBall.Tests
             PersistenceProvider.folder = folder;
             Stage.output = output = new StringWriter();
 
-            var activity = new AndroidActivityBase();
-            GameCenterApiAmazon.initialize(activity);
-            Application.createInstance(config, new AppConfig { isGameCircleEnabled = true, isBulkyServicesEnabled = true });
-            Stage.exitHandler = Application.instance.exit;
+            Program.start(config);
             Stage.wait(1000);
             if (tutorialCompleted)
                 app.data.tutorialCompleted = true;

@@ -13,7 +13,6 @@ namespace BackMyBall.Tests
 		public void theOutroAwardsTheGameCompleteAndItsSkipStopsItsSoundsAndGoesToTheMainMenu()
 		{
 			TestGame.start();
-			TestGame.run("resume");
 			Navigation.goToOutroScreen();
 			Assert.Contains("soundInstrumentBagpipe", TestGame.show());
 

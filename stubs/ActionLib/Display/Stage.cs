@@ -78,7 +78,6 @@ namespace ActionLib.Display
 			root = new DisplayContainer { name = "root" };
 			root.setOnStage(true);
 			input = new StageInput();
-			_events.Clear();
 			_onReady = null;
 			_ticks = 0;
 			TweenUtil.clear();

@@ -42,8 +42,8 @@ namespace BackMyBall.Location.Input
 			
 			return new Vector2()
 			{
-				X = (int)(position.X / rootScale.X + AppContext.deltaX),
-				Y = (int)(position.Y / rootScale.Y + AppContext.deltaY)
+				X = (int)((position.X + AppContext.deltaX) / rootScale.X),
+				Y = (int)((position.Y + AppContext.deltaY) / rootScale.Y)
 			};
 		}
 	}

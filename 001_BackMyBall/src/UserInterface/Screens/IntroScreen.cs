@@ -25,6 +25,7 @@ namespace BackMyBall.UserInterface.Screens
         private MovieClip _clip = null;
         private DisplayContainer _content;
         private DisplayContainer _background = null;
+        private bool _exited;
 
         private const int IPHONE5_DELTA = -120;
 
@@ -97,11 +98,14 @@ namespace BackMyBall.UserInterface.Screens
         }
 
         /// <summary>
-        /// This can be reached more than once: from the skip button, the "end" frame label and the
-        /// caption tween. Each call resets the tutorial data and starts navigation again.
+        /// Reached from the skip button, the "end" frame label and the caption tween; only the
+        /// first call resets the tutorial data and starts navigation.
         /// </summary>
         private void exitFromIntro()
         {
+            if (_exited)
+                return;
+            _exited = true;
             Pack.TUTORIAL.resetData();
             Pack.currentPack = Pack.TUTORIAL;
 
