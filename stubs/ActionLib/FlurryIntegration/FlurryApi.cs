@@ -1,13 +1,11 @@
-// Stand-in of the in-house engine ActionLib (headless): the analytics service; keeps the events and writes them to the log.
+// Stand-in of the in-house engine ActionLib (headless): the analytics service; keeps the events and writes them to standard error.
+using System;
 using System.Collections.Generic;
-using ActionLib.Common.Logging;
 
 namespace ActionLib.FlurryIntegration
 {
 	public class FlurryApi
 	{
-		static readonly Logger logger = Logger.create<FlurryApi>();
-
 		public static readonly FlurryApi instance = new FlurryApi();
 
 		/// <summary>Each event as "NAME" or "NAME KEY=VALUE", in order.</summary>
@@ -26,7 +24,7 @@ namespace ActionLib.FlurryIntegration
 		void add(string line)
 		{
 			events.Add(line);
-			logger.infoFormat("event {0}", line);
+			Console.Error.WriteLine("analytics: " + line);
 		}
 	}
 }

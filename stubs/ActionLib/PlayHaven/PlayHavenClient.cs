@@ -1,14 +1,12 @@
 // Stand-in of the PlayHaven ad and cross-promotion SDK (headless): nothing is shown; each request is kept
-// in order and written to the log at info level.
+// in order and written to standard error.
+using System;
 using System.Collections.Generic;
-using ActionLib.Common.Logging;
 
 namespace PlayHaven
 {
 	public class PlayHavenClient
 	{
-		static readonly Logger logger = Logger.create<PlayHavenClient>();
-
 		public readonly string token;
 		public readonly string secret;
 
@@ -36,7 +34,7 @@ namespace PlayHaven
 		void add(string request)
 		{
 			requests.Add(request);
-			logger.infoFormat("request {0}", request);
+			Console.Error.WriteLine("PlayHaven: " + request);
 		}
 	}
 }
