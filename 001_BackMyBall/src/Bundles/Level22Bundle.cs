@@ -46,7 +46,7 @@ namespace BackMyBall.Bundles {
 		/// Not listed directly in mcLevel22; it is loaded only through mcMiddleChestOpen.
 		/// </summary>
 		public static readonly MovieClipResource mcSmallChest = new MovieClipResource ("pack_2/Level22Bundle/animations/mcSmallChest") {
-			depends = () => new object[]{Pack2Bundle.spBigChestCover, Pack2Bundle.spSmallChest}
+			depends = () => new object[]{Pack2Bundle.spSmallChestCover, Pack2Bundle.spSmallChest}
 		};
 
 		public static readonly MovieClipResource mcSmallChestDefClick = new MovieClipResource ("pack_2/Level22Bundle/animations/mcSmallChestDefClick") {
