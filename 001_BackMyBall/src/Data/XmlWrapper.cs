@@ -225,9 +225,8 @@ namespace BackMyBall.Data
 
             foreach (var node in e.Elements())
             {
-                // Parsed with the current culture, so on a locale that uses a decimal comma, "1.5"
-                // does not read as 1.5.
-                var value = float.Parse(node.Element("value").Value);
+                // Parsed with the invariant culture, so "1.5" reads as 1.5 on every device locale.
+                var value = float.Parse(node.Element("value").Value, CultureInfo.InvariantCulture);
                 var key = node.Element("key").Value;
                 dict[key] = value;
             }
@@ -357,9 +356,9 @@ namespace BackMyBall.Data
         public void writeDictionary<K>(string name, Dictionary<K, float> dict, Func<K, string> keyFunc = null, Func<float, string> valueFunc = null)
         {
             if (keyFunc == null) keyFunc = k => k.ToString();
-            // The default v.ToString() follows the current culture, unlike writeFloat, so the
-            // stored text can contain a decimal comma.
-            if (valueFunc == null) valueFunc = v => v.ToString();
+            // The default uses the invariant culture, like writeFloat, so the stored text always
+            // uses a decimal point.
+            if (valueFunc == null) valueFunc = v => v.ToString(CultureInfo.InvariantCulture);
 
             var el = new XElement(name);
 
