@@ -111,6 +111,7 @@ namespace BackMyBall.Tests
                 TestGame.start();
                 Navigation.recTutorial(LEVEL);
                 TestGame.run("wait 3000");
+                TestGame.tap(Names.KAKTUS, 200);
                 TestGame.tap(Names.KAKTUS, 1000);
                 Navigation.gotoSelectLevelScreen(Pack.PACK_ROOM);
                 TestGame.run("wait 3000");
@@ -119,9 +120,13 @@ namespace BackMyBall.Tests
                 TestGame.run("wait 100");
                 Assert.Equal(States.INIT, TestGame.state(Names.KAKTUS));
                 Assert.Null(TestGame.button(InterfaceBundle.icon_restart));
+                int hints = 0;
+                loc.inputWrapper.preTouchEvent += touch => hints++;
                 TestGame.run("wait 5000");
 
                 Assert.Equal(States.READY, TestGame.state(Names.KAKTUS));
+                // The second tap came less than 30 frames after the first, and is hinted too.
+                Assert.Equal(2, hints);
             }
             finally
             {

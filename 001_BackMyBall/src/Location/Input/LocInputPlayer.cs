@@ -23,7 +23,9 @@ namespace BackMyBall.Location.Input
 		private bool _willTouched;
 		private bool _isTouched;
 		private bool _wasTouched;
+		private int _preTouchedFrame = int.MinValue;
 		Vector2 _touchPosition;
+		Vector2 _futureTouchPosition;
 
 		public LocInputPlayer(List<LocInputState> history)
 		{
@@ -66,14 +68,17 @@ namespace BackMyBall.Location.Input
 			_tick++;
 			_willTouched = false;
 
-			if(_history.Count > _historyFrame)
+			// The lookahead signals the earliest not yet signalled touch start up to 30 frames ahead.
+			for(int i = _historyFrame; i < _history.Count && _history[i].frame <= _tick + _futureFramesRange; i++)
 			{
-				LocInputState futureState = _history[_historyFrame];
-				// The lookahead only matches when the next entry lies exactly 30 frames ahead.
-				if(futureState.frame == _tick + _futureFramesRange)
+				LocInputState futureState = _history[i];
+				bool isStart = i == 0 || _history[i - 1].frame != futureState.frame - 1;
+				if(isStart && futureState.frame > _preTouchedFrame)
 				{
 					_willTouched = true;
-					_touchPosition = _history[_historyFrame].touchPosition;
+					_futureTouchPosition = futureState.touchPosition;
+					_preTouchedFrame = futureState.frame;
+					break;
 				}
 			}
 
@@ -104,7 +109,7 @@ namespace BackMyBall.Location.Input
 
 			if(_willTouched)
 			{
-				TouchLocation location = new TouchLocation(1, TouchLocationState.Pressed, getLocalPosition(_touchPosition));
+				TouchLocation location = new TouchLocation(1, TouchLocationState.Pressed, getLocalPosition(_futureTouchPosition));
 				dispatchPreTouchEvent(location);
 			}
 
