@@ -185,7 +185,9 @@ namespace BackMyBall.Location.Levels
 						actions = new ActionBase[]
 						{
 							new RendererBringOnTop(Names.FISH),
-							new SetState(Names.STRANGER, States.SAVE_THE_FISH),
+							new CheckObjectState(Names.STRANGER, States.INIT){
+								trueAction = new SetState(Names.STRANGER, States.SAVE_THE_FISH)
+							},
 							new ChangeRenderAlpha(Names.FISH, 1f),
 							new ChangeRenderer(Names.FISH, Level24Bundle.mcFishSwim, true),
 							new SetState(Names.AQUARIUM, States.HAS_BUBBLES)
