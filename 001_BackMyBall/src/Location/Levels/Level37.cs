@@ -510,8 +510,7 @@ namespace BackMyBall.Location.Levels
                                                       {
                                                           trueAction = new SetState(Names.BALL, States.POSITION_2),
                                                           falseAction = new SetState(Names.BALL, States.BACK_CASE),
-                                                      },
-                                                      new SetState(Names.BALL, States.POSITION_2)
+                                                      }
                                                   }
                                               },
                                               new EntityState(States.POSITION_2, null)
