@@ -213,7 +213,7 @@ namespace BackMyBall.UserInterface.LevelPack
 			_clickScrollCircleAngle = _scrollCircle.rotation;
 
 			// Stops any running tween before the drag so it does not fight moveContainer.
-			TweenUtil.removeSelfTweens (_iconContainer);
+			TweenUtil.removeSelfTweens (_scrollCircle);
 			startMove();
 			EventUtil.dispatch(moveStartsEvent);
 		}
