@@ -54,9 +54,9 @@ namespace BackMyBall.UserInterface
 			float B2 = - _p2.X * _p2.X + _p3.X * _p3.X - _p2.Y * _p2.Y + _p3.Y * _p3.Y;
 
 			float Y = (B2*D - B1*C) / (D*A - B*C);
-			// Needs p1.X != p2.X. If they are equal, D is 0 and X is not finite, even for a valid
-			// circle.
-			float X = (B1-B*Y)/D;
+			// X comes from the same determinant as Y, so only collinear points give a non-finite
+			// result.
+			float X = (B1*A - B*B2) / (D*A - B*C);
 
 			_center = new Vector2(X, Y);
 		}
