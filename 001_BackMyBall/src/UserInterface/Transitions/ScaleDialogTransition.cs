@@ -24,6 +24,7 @@ namespace BackMyBall.UserInterface.Transitions
 		
 		DisplayContainer _content;
 		Vector2 _startPos;
+		Vector2 _homePos;
 		DisplayContainer _shadow = new DisplayContainer();
 		
 		public ScaleDialogTransition( DisplayContainer content ) 
@@ -36,9 +37,11 @@ namespace BackMyBall.UserInterface.Transitions
 		public override void show()
 		{
 			// 0.45 offset when scaling down
-			_startPos = _content.position + 0.45f * _content.size;
+			if( _content.position != _startPos )
+				_homePos = _content.position;
+			_startPos = _homePos + 0.45f * _content.size;
 			
-			Vector2 pos = _content.position;
+			Vector2 pos = _homePos;
 			Vector2 offset = new Vector2( SHADOW_DISTANCE );
 			
 			// shadow
