@@ -114,13 +114,18 @@ namespace ActionLib.Services.GameCenter.amazon
 
 		public void awardAchievement (string achievementId, int percentCompleted)
 		{
-			// Throws if called before a successful connection, since _agsClient is set only in
-			// onSuccessConnect.
+			// Does nothing unless connected, since _agsClient is set only in onSuccessConnect.
+			if (!GameCenterApi.isConnected || _agsClient == null) {
+				return;
+			}
 			_agsClient.AchievementsClient.UpdateProgress (achievementId, percentCompleted);
 		}
 
 		public void showAchievementsLeaderBoard ()
 		{
+			if (!GameCenterApi.isConnected || _agsClient == null) {
+				return;
+			}
 			_agsClient.AchievementsClient.ShowAchievementsOverlay ();
 		}
 
