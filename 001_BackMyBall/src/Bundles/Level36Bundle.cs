@@ -56,167 +56,139 @@ namespace BackMyBall.Bundles
 
         /// <summary>
         /// All fields are static readonly, so this static constructor is the only place they can be
-        /// assigned, and it runs once per process. Each block follows the same four steps: build
-        /// the resource from its content path, attach its depends lambda through an alias of the
-        /// same object, then publish it to the field. Reordering the blocks is harmless as long as
-        /// every dependency stays inside a lambda.
+        /// assigned, and it runs once per process. Each block follows the same three steps: build
+        /// the resource from its content path, attach its depends lambda, then publish it to the
+        /// field. Reordering the blocks is harmless as long as every dependency stays inside a
+        /// lambda.
         /// </summary>
         static Level36Bundle()
         {
             // Content paths are relative to the content root and must match the packed asset names
             // exactly; a typo surfaces only when the clip is loaded.
             MovieClipResource resource1 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBirdFlyToTheBladder");
-            // The alias refers to the same object as resource1, so setting depends through it
-            // configures the published resource.
-            MovieClipResource local1 = resource1;
             // Every depends list is a lambda, so it is evaluated when the engine asks for it,
             // after the static constructor has assigned every field. That lets a clip name another
             // clip of this bundle before or after it in this file. Pack2Bundle, CommonItemsBundle
             // and InterfaceBundle members are only touched when the lambda runs, which is also
             // when their own static initialisers are triggered.
-            local1.depends = () => new object[] { Pack2Bundle.spLeftRedWing, Pack2Bundle.spBrownBirdBody, Pack2Bundle.spRightRedWing, Pack2Bundle.mcBirdBeak, Pack2Bundle.mcBirdFlyRight };
+            resource1.depends = () => new object[] { Pack2Bundle.spLeftRedWing, Pack2Bundle.spBrownBirdBody, Pack2Bundle.spRightRedWing, Pack2Bundle.mcBirdBeak, Pack2Bundle.mcBirdFlyRight };
             mcBirdFlyToTheBladder = resource1;
             MovieClipResource resource2 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBirdFlyToTheBladderFear");
-            MovieClipResource local2 = resource2;
-            local2.depends = () => new object[] { Pack2Bundle.spLeftRedWing, Pack2Bundle.spBrownBirdBody, Pack2Bundle.spRightRedWing, Pack2Bundle.mcBirdBeak, Pack2Bundle.mcBirdFlyRight, Pack2Bundle.spEyeBird };
+            resource2.depends = () => new object[] { Pack2Bundle.spLeftRedWing, Pack2Bundle.spBrownBirdBody, Pack2Bundle.spRightRedWing, Pack2Bundle.mcBirdBeak, Pack2Bundle.mcBirdFlyRight, Pack2Bundle.spEyeBird };
             mcBirdFlyToTheBladderFear = resource2;
             MovieClipResource resource3 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBubbleKrater");
-            MovieClipResource local3 = resource3;
             // This lambda runs only when the engine asks for dependencies, not here. At this point
             // mcKrater1 is still null because it is assigned further down. Reading the field at
             // call time is what makes this forward reference work. If the lambda were replaced by
             // an array built eagerly here, the array would hold null.
-            local3.depends = () => new object[] { mcKrater1 };
+            resource3.depends = () => new object[] { mcKrater1 };
             mcBubbleKrater = resource3;
             MovieClipResource resource4 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBubbleKraterBubbleMov");
-            MovieClipResource local4 = resource4;
             // Anonymous delegates and lambdas behave the same here; both defer reading the fields
             // until invocation.
-            local4.depends = delegate {
+            resource4.depends = delegate {
                 return new object[] { 
                     mcKrater1, Pack2Bundle.mcMonstricHelmetSit, mcMonstricStepLeftBack, mcBubl2pack2, mcMonstricJumpLeftBack
                  };
             };
             mcBubbleKraterBubbleMov = resource4;
             MovieClipResource resource5 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBubbleKraterBubbleMov2");
-            MovieClipResource local5 = resource5;
             // mcBubbleKraterBubbleQuillsMov is declared later in this file; the deferred lambda is
             // what keeps this reference from being null.
-            local5.depends = () => new object[] { mcBubbleKraterBubbleQuillsMov, mcBubl2pack2 };
+            resource5.depends = () => new object[] { mcBubbleKraterBubbleQuillsMov, mcBubl2pack2 };
             mcBubbleKraterBubbleMov2 = resource5;
             MovieClipResource resource6 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBubbleKraterBubbleMov3");
-            MovieClipResource local6 = resource6;
             // mcMonstricHelmetSit and mcMonstricAlarm are Pack2Bundle clips, so this clip loads
             // only after that bundle's content is available.
-            local6.depends = () => new object[] { mcKrater1, Pack2Bundle.mcMonstricHelmetSit, mcBubl2pack2, Pack2Bundle.mcMonstricAlarm };
+            resource6.depends = () => new object[] { mcKrater1, Pack2Bundle.mcMonstricHelmetSit, mcBubl2pack2, Pack2Bundle.mcMonstricAlarm };
             mcBubbleKraterBubbleMov3 = resource6;
             MovieClipResource resource7 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBubbleKraterBubbleMovNegro3");
-            MovieClipResource local7 = resource7;
             // mcMonstricNegro and mcMonstricAlarmNegro are assigned further down, so this list is
             // only valid once the static constructor has finished.
-            local7.depends = () => new object[] { mcKrater1, mcMonstricNegro, mcBubl2pack2, mcMonstricAlarmNegro };
+            resource7.depends = () => new object[] { mcKrater1, mcMonstricNegro, mcBubl2pack2, mcMonstricAlarmNegro };
             mcBubbleKraterBubbleMovNegro3 = resource7;
             MovieClipResource resource8 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBubbleKraterBubbleNegroMov");
-            MovieClipResource local8 = resource8;
-            local8.depends = delegate {
+            resource8.depends = delegate {
                 return new object[] { 
                     mcKrater1, mcMonstricNegro, mcMonstricStepLeftBackNegro, mcBubl2pack2, mcMonstricJumpLeftBackNegro
                  };
             };
             mcBubbleKraterBubbleNegroMov = resource8;
             MovieClipResource resource9 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBubbleKraterBubbleQuillsMov");
-            MovieClipResource local9 = resource9;
             // All three entries are assigned further down in this constructor; the lambda reads
             // them at call time.
-            local9.depends = () => new object[] { mcMonstricQuills, mcMonstricStepLeftBackQulls, mcMonstricJumpLeftBackQulles };
+            resource9.depends = () => new object[] { mcMonstricQuills, mcMonstricStepLeftBackQulls, mcMonstricJumpLeftBackQulles };
             mcBubbleKraterBubbleQuillsMov = resource9;
             MovieClipResource resource10 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBubblesMovpack2");
-            MovieClipResource local10 = resource10;
-            local10.depends = () => new object[] { Pack2Bundle.spSoapBubble, Pack2Bundle.spBubble3, Pack2Bundle.spBubble2 };
+            resource10.depends = () => new object[] { Pack2Bundle.spSoapBubble, Pack2Bundle.spBubble3, Pack2Bundle.spBubble2 };
             mcBubblesMovpack2 = resource10;
             MovieClipResource resource11 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBubl1pack2");
-            MovieClipResource local11 = resource11;
-            local11.depends = () => new object[] { Pack2Bundle.spForBublUp1, CommonItemsBundle.spReflex, CommonItemsBundle.spReflex2 };
+            resource11.depends = () => new object[] { Pack2Bundle.spForBublUp1, CommonItemsBundle.spReflex, CommonItemsBundle.spReflex2 };
             mcBubl1pack2 = resource11;
             MovieClipResource resource12 = new MovieClipResource("pack_2/Level36Bundle/animations/mcBubl2pack2");
-            MovieClipResource local12 = resource12;
-            local12.depends = () => new object[] { Pack2Bundle.spForBublup2, CommonItemsBundle.spReflex, CommonItemsBundle.spReflex2 };
+            resource12.depends = () => new object[] { Pack2Bundle.spForBublup2, CommonItemsBundle.spReflex, CommonItemsBundle.spReflex2 };
             mcBubl2pack2 = resource12;
             MovieClipResource resource13 = new MovieClipResource("pack_2/Level36Bundle/animations/mcCandystarFlyUp36");
-            MovieClipResource local13 = resource13;
             // mcCandyStarStatic comes from InterfaceBundle, so this clip ties the level to that
             // bundle's content as well as Pack2Bundle's.
-            local13.depends = () => new object[] { mcBubl1pack2, InterfaceBundle.mcCandyStarStatic };
+            resource13.depends = () => new object[] { mcBubl1pack2, InterfaceBundle.mcCandyStarStatic };
             mcCandystarFlyUp36 = resource13;
             MovieClipResource resource14 = new MovieClipResource("pack_2/Level36Bundle/animations/mcKrater1");
-            MovieClipResource local14 = resource14;
-            local14.depends = () => new object[] { Pack2Bundle.spKrater, CommonItemsBundle.spSmallRoundShadow };
+            resource14.depends = () => new object[] { Pack2Bundle.spKrater, CommonItemsBundle.spSmallRoundShadow };
             mcKrater1 = resource14;
             MovieClipResource resource15 = new MovieClipResource("pack_2/Level36Bundle/animations/mcKrater2");
-            MovieClipResource local15 = resource15;
-            local15.depends = () => new object[] { Pack2Bundle.spKrater, CommonItemsBundle.spSmallRoundShadow };
+            resource15.depends = () => new object[] { Pack2Bundle.spKrater, CommonItemsBundle.spSmallRoundShadow };
             mcKrater2 = resource15;
             MovieClipResource resource16 = new MovieClipResource("pack_2/Level36Bundle/animations/mcKrater2Click");
-            MovieClipResource local16 = resource16;
             // The click variant nests mcKrater2 rather than repeating its sprites, so mcKrater2
             // must stay published for this list to resolve.
-            local16.depends = () => new object[] { mcKrater2, CommonItemsBundle.spSmallRoundShadow };
+            resource16.depends = () => new object[] { mcKrater2, CommonItemsBundle.spSmallRoundShadow };
             mcKrater2Click = resource16;
             MovieClipResource resource17 = new MovieClipResource("pack_2/Level36Bundle/animations/mcKrater3");
-            MovieClipResource local17 = resource17;
-            local17.depends = () => new object[] { Pack2Bundle.spKrater, Pack2Bundle.spForKrater3, CommonItemsBundle.spSmallRoundShadow };
+            resource17.depends = () => new object[] { Pack2Bundle.spKrater, Pack2Bundle.spForKrater3, CommonItemsBundle.spSmallRoundShadow };
             mcKrater3 = resource17;
             MovieClipResource resource18 = new MovieClipResource("pack_2/Level36Bundle/animations/mcKraterMudGeyser");
-            MovieClipResource local18 = resource18;
             // The mud geyser wraps mcKrater3; the geyser sprites themselves are listed under
             // mcMonstricGoingToTheKrater3 instead.
-            local18.depends = () => new object[] { mcKrater3 };
+            resource18.depends = () => new object[] { mcKrater3 };
             mcKraterMudGeyser = resource18;
             MovieClipResource resource19 = new MovieClipResource("pack_2/Level36Bundle/animations/mcKraterSteam");
-            MovieClipResource local19 = resource19;
-            local19.depends = () => new object[] { CommonItemsBundle.spFade15 };
+            resource19.depends = () => new object[] { CommonItemsBundle.spFade15 };
             mcKraterSteam = resource19;
             MovieClipResource resource20 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonsrykBodyNegro");
-            MovieClipResource local20 = resource20;
-            local20.depends = () => new object[] { Pack2Bundle.spMonsrykBodyBackNegro, Pack2Bundle.spMonstrykM };
+            resource20.depends = () => new object[] { Pack2Bundle.spMonsrykBodyBackNegro, Pack2Bundle.spMonstrykM };
             mcMonsrykBodyNegro = resource20;
             MovieClipResource resource21 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonsrykBodyQuills");
-            MovieClipResource local21 = resource21;
             // The quills body is built on the plain negro body clip plus the quill sprite, so
             // changing mcMonsrykBodyNegro also changes this clip's dependencies.
-            local21.depends = () => new object[] { mcMonsrykBodyNegro, Pack2Bundle.spQuill };
+            resource21.depends = () => new object[] { mcMonsrykBodyNegro, Pack2Bundle.spQuill };
             mcMonsrykBodyQuills = resource21;
             MovieClipResource resource22 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonsrykBodyQuillsBack");
-            MovieClipResource local22 = resource22;
             // Unlike the front quills body, the back view lists the back sprite directly instead
             // of nesting another body clip.
-            local22.depends = () => new object[] { Pack2Bundle.spMonsrykBodyBackNegro, Pack2Bundle.spQuill };
+            resource22.depends = () => new object[] { Pack2Bundle.spMonsrykBodyBackNegro, Pack2Bundle.spQuill };
             mcMonsrykBodyQuillsBack = resource22;
             MovieClipResource resource23 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricAlarmNegro");
-            MovieClipResource local23 = resource23;
             // The alarm clip lists spMonsrykBody and also mcMonsrykBodyNegro, so both the plain
             // and negro body artwork are loaded for it.
-            local23.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBody, mcMonsrykBodyNegro, Pack2Bundle.spMonstrykEye };
+            resource23.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBody, mcMonsrykBodyNegro, Pack2Bundle.spMonstrykEye };
             mcMonstricAlarmNegro = resource23;
             MovieClipResource resource24 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricAlarmQulls");
-            MovieClipResource local24 = resource24;
             // This mirrors the negro alarm list, with the quills body clip in place of the negro
             // body.
-            local24.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBody, mcMonsrykBodyQuills, Pack2Bundle.spMonstrykEye };
+            resource24.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBody, mcMonsrykBodyQuills, Pack2Bundle.spMonstrykEye };
             mcMonstricAlarmQulls = resource24;
             MovieClipResource resource25 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricGoingToTheKrater2");
-            MovieClipResource local25 = resource25;
             // Like the other walk-to-crater clips, this list includes the steam clip and the
             // matching alarm clip along with the step and jump variants.
-            local25.depends = delegate {
+            resource25.depends = delegate {
                 return new object[] { 
                     mcKrater2, CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.mcMonstricHelmetSit, Pack2Bundle.mcMonstricStepBackRight, mcMonstricJumpRightBack, mcKraterSteam, Pack2Bundle.mcMonstricAlarm
                  };
             };
             mcMonstricGoingToTheKrater2 = resource25;
             MovieClipResource resource26 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricGoingToTheKrater3");
-            MovieClipResource local26 = resource26;
-            local26.depends = delegate {
+            resource26.depends = delegate {
                 // The eight mud geyser sprites are listed out of numeric order (6 before 4, 7
                 // before 5). The order is kept as written, since the engine may load entries in
                 // list order.
@@ -226,121 +198,99 @@ namespace BackMyBall.Bundles
             };
             mcMonstricGoingToTheKrater3 = resource26;
             MovieClipResource resource27 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricJumpLeftBack");
-            MovieClipResource local27 = resource27;
             // The left jump uses spStrangerFoot2 while the right jump uses spStrangerFoot; the
             // left and right variants differ in which foot sprite they list.
-            local27.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBack };
+            resource27.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBack };
             mcMonstricJumpLeftBack = resource27;
             MovieClipResource resource28 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricJumpLeftBackNegro");
-            MovieClipResource local28 = resource28;
-            local28.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBack, Pack2Bundle.spMonsrykBodyBackNegro };
+            resource28.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBack, Pack2Bundle.spMonsrykBodyBackNegro };
             mcMonstricJumpLeftBackNegro = resource28;
             MovieClipResource resource29 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricJumpLeftBackQulles");
-            MovieClipResource local29 = resource29;
-            local29.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, mcMonsrykBodyQuillsBack };
+            resource29.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, mcMonsrykBodyQuillsBack };
             mcMonstricJumpLeftBackQulles = resource29;
             MovieClipResource resource30 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricJumpRightBack");
-            MovieClipResource local30 = resource30;
-            local30.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBack };
+            resource30.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBack };
             mcMonstricJumpRightBack = resource30;
             MovieClipResource resource31 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricJumpRightBackNegro");
-            MovieClipResource local31 = resource31;
-            local31.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBackNegro };
+            resource31.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBackNegro };
             mcMonstricJumpRightBackNegro = resource31;
             MovieClipResource resource32 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricJumpRightBackQulles");
-            MovieClipResource local32 = resource32;
-            local32.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, mcMonsrykBodyQuillsBack };
+            resource32.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, mcMonsrykBodyQuillsBack };
             mcMonstricJumpRightBackQulles = resource32;
             MovieClipResource resource33 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricNegro");
-            MovieClipResource local33 = resource33;
-            local33.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, mcMonsrykBodyNegro, Pack2Bundle.spMonstrykEye };
+            resource33.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, mcMonsrykBodyNegro, Pack2Bundle.spMonstrykEye };
             mcMonstricNegro = resource33;
             MovieClipResource resource34 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricNegroGoingToTheKrater2");
-            MovieClipResource local34 = resource34;
             // The negro walk uses negro-specific step, jump and alarm clips but shares mcKrater2
             // and mcKraterSteam with the other variants.
-            local34.depends = delegate {
+            resource34.depends = delegate {
                 return new object[] { 
                     mcKrater2, CommonItemsBundle.spSmallRoundShadow, mcMonstricNegro, mcMonstricStepRightBackNegro, mcMonstricJumpRightBackNegro, mcKraterSteam, mcMonstricAlarmNegro
                  };
             };
             mcMonstricNegroGoingToTheKrater2 = resource34;
             MovieClipResource resource35 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricNegroStepForwardLeft");
-            MovieClipResource local35 = resource35;
             // The forward-left step also uses spStrangerFoot2, consistent with the other left-side
             // clips.
-            local35.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spStrangerFoot2, mcMonsrykBodyNegro, Pack2Bundle.spMonstrykEye };
+            resource35.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spStrangerFoot2, mcMonsrykBodyNegro, Pack2Bundle.spMonstrykEye };
             mcMonstricNegroStepForwardLeft = resource35;
             MovieClipResource resource36 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricQuills");
-            MovieClipResource local36 = resource36;
-            local36.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, mcMonsrykBodyQuills, Pack2Bundle.spMonstrykEye };
+            resource36.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, mcMonsrykBodyQuills, Pack2Bundle.spMonstrykEye };
             mcMonstricQuills = resource36;
             MovieClipResource resource37 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricQullsGoingToTheKrater2");
-            MovieClipResource local37 = resource37;
             // The quills walk pairs its step, jump and alarm clips with the quills variants; keep
             // these three in step when renaming.
-            local37.depends = delegate {
+            resource37.depends = delegate {
                 return new object[] { 
                     mcKrater2, CommonItemsBundle.spSmallRoundShadow, mcMonstricQuills, mcMonstricStepRightBackQulls, mcMonstricJumpRightBackQulles, mcKraterSteam, mcMonstricAlarmQulls
                  };
             };
             mcMonstricQullsGoingToTheKrater2 = resource37;
             MovieClipResource resource38 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricStepLeftBack");
-            MovieClipResource local38 = resource38;
-            local38.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBack };
+            resource38.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBack };
             mcMonstricStepLeftBack = resource38;
             MovieClipResource resource39 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricStepLeftBackNegro");
-            MovieClipResource local39 = resource39;
-            local39.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBackNegro };
+            resource39.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBackNegro };
             mcMonstricStepLeftBackNegro = resource39;
             MovieClipResource resource40 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricStepLeftBackQulls");
-            MovieClipResource local40 = resource40;
-            local40.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, mcMonsrykBodyQuillsBack };
+            resource40.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot2, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, mcMonsrykBodyQuillsBack };
             mcMonstricStepLeftBackQulls = resource40;
             MovieClipResource resource41 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricStepRightBackNegro");
-            MovieClipResource local41 = resource41;
-            local41.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBackNegro };
+            resource41.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBackNegro };
             mcMonstricStepRightBackNegro = resource41;
             MovieClipResource resource42 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstricStepRightBackQulls");
-            MovieClipResource local42 = resource42;
             // This list carries both the back negro sprite and mcMonsrykBodyQuillsBack, which
             // itself already lists that sprite, so the sprite is reached twice.
-            local42.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBackNegro, mcMonsrykBodyQuillsBack };
+            resource42.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spStrangerFoot, Pack2Bundle.spStrangerRightHand, Pack2Bundle.spStrangerLeftHand, Pack2Bundle.spMonsrykBodyBackNegro, mcMonsrykBodyQuillsBack };
             mcMonstricStepRightBackQulls = resource42;
             MovieClipResource resource43 = new MovieClipResource("pack_2/Level36Bundle/animations/mcMonstrikFlyAway");
-            MovieClipResource local43 = resource43;
             // The fly-away clip nests the quills creature and a bubble clip rather than listing
             // their sprites.
-            local43.depends = () => new object[] { mcMonstricQuills, mcBubl2pack2 };
+            resource43.depends = () => new object[] { mcMonstricQuills, mcBubl2pack2 };
             mcMonstrikFlyAway = resource43;
             MovieClipResource resource44 = new MovieClipResource("pack_2/Level36Bundle/animations/mcQuillsCling");
-            MovieClipResource local44 = resource44;
-            local44.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spQuill };
+            resource44.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spQuill };
             mcQuillsCling = resource44;
             MovieClipResource resource45 = new MovieClipResource("pack_2/Level36Bundle/animations/mcQuillsClingContinue");
-            MovieClipResource local45 = resource45;
-            local45.depends = () => new object[] { Pack2Bundle.spQuill };
+            resource45.depends = () => new object[] { Pack2Bundle.spQuill };
             mcQuillsClingContinue = resource45;
             MovieClipResource resource46 = new MovieClipResource("pack_2/Level36Bundle/animations/mcQuillsDown");
-            MovieClipResource local46 = resource46;
-            local46.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spQuill };
+            resource46.depends = () => new object[] { CommonItemsBundle.spSmallRoundShadow, Pack2Bundle.spQuill };
             mcQuillsDown = resource46;
             // This path and the two root clips below sit directly under the bundle folder, not
             // under animations/.
             MovieClipResource resource47 = new MovieClipResource("pack_2/Level36Bundle/mcCharPathLevel36");
-            MovieClipResource local47 = resource47;
             // An empty array, not null: this path clip declares no dependencies, and callers can
             // enumerate the result without a null check.
-            local47.depends = () => new object[0];
+            resource47.depends = () => new object[0];
             mcCharPathLevel36 = resource47;
             MovieClipResource resource48 = new MovieClipResource("pack_2/Level36Bundle/mcLevel36");
-            MovieClipResource local48 = resource48;
             // This is the level root: its list pulls in every clip the level scene uses, directly
             // or through nested lists. A new clip placed on the level needs an entry here, or a
             // path through one of the listed clips, or it will not be loaded with the level. Some
             // entries, such as mcMonstricNegro, are also reached through nested lists; the listing
             // is repeated here rather than relied on transitively.
-            local48.depends = delegate {
+            resource48.depends = delegate {
                 return new object[] { 
                     mcKraterMudGeyser, mcBubbleKrater, mcBubblesMovpack2, mcBubbleKraterBubbleMov, mcBubbleKraterBubbleNegroMov, Pack2Bundle.mcMonstricHelmetSit, mcBubbleKraterBubbleMov3, Pack2Bundle.mcBirdFlyAlarm, mcBirdFlyToTheBladder, Pack2Bundle.mcBirdStay, Pack2Bundle.mcBirdJumpWithTree, mcBirdFlyToTheBladderFear, mcBubbleKraterBubbleMovNegro3, mcMonstricGoingToTheKrater3, 
                     mcMonstricGoingToTheKrater2, mcMonstricNegroGoingToTheKrater2, mcMonstricQullsGoingToTheKrater2, mcMonstricNegro, mcMonstricQuills, mcQuillsDown, mcQuillsCling, mcQuillsClingContinue, mcKrater2Click, mcBubbleKraterBubbleMov2, mcMonstrikFlyAway, InterfaceBundle.mcCandyStarStatic, mcCandystarFlyUp36
@@ -348,9 +298,8 @@ namespace BackMyBall.Bundles
             };
             mcLevel36 = resource48;
             MovieClipResource resource49 = new MovieClipResource("pack_2/Level36Bundle/mcLevel36HitArea");
-            MovieClipResource local49 = resource49;
             // The hit area depends only on the shared hit-area sprite from CommonItemsBundle.
-            local49.depends = () => new object[] { CommonItemsBundle.spHitArea };
+            resource49.depends = () => new object[] { CommonItemsBundle.spHitArea };
             mcLevel36HitArea = resource49;
         }
 
