@@ -43,8 +43,8 @@ namespace BackMyBall.Location.Components
 		protected override void onInitialize()
 		{
 			// The second row moves and rotates 1.5 times faster than the first.
-			generateDreams(10, 1.0f);
-			generateDreams(10, 1.5f);
+			generateDreams(SLOW_COUNT, 1.0f);
+			generateDreams(FAST_COUNT, 1.5f);
 		}
 
 		void generateDreams(int count, float speedMultiplier)

@@ -45,7 +45,7 @@ namespace BackMyBall.Location.Components
 		private void onGlobalPress(TouchLocation touch)
 		{
 			// Caps simultaneous click animations at five.
-			if(PlayDefaultClickAnimation.instancesCounter < 5)
+			if(PlayDefaultClickAnimation.instancesCounter < MAX_INSTANCES)
 				new PlayDefaultClickAnimation(loc.inputListener.getLocCursorPosition()).execute();
 		}
 

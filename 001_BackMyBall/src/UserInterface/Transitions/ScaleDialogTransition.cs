@@ -73,7 +73,7 @@ namespace BackMyBall.UserInterface.Transitions
 			// Alpha reaches 1 after 240 ms, before the 400 ms scale and position tween ends.
 			TweenUtil
 				.tweenSelf( _content )
-				.duration( MathUtil.roundToInt( 0.6f * 400 ) )
+				.duration( MathUtil.roundToInt( 0.6f * SHOW_DURATION ) )
 				.easing( Linear.easeNone )
 				.add(	DisplayObject.ALPHA, 1 );
 			
@@ -81,8 +81,8 @@ namespace BackMyBall.UserInterface.Transitions
 			
 			TweenUtil
 				.tweenSelf( _shadow )
-				.duration( MathUtil.roundToInt( 0.20f * 400 ) )
-				.tween( MathUtil.roundToInt( 0.8f * 400 ) )
+				.duration( MathUtil.roundToInt( 0.20f * SHOW_DURATION ) )
+				.tween( MathUtil.roundToInt( 0.8f * SHOW_DURATION ) )
 				.easing( Linear.easeNone )
 				.add(	DisplayObject.ALPHA, SHADOW_ALPHA );
 				;
