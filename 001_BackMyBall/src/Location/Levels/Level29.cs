@@ -65,7 +65,7 @@ namespace BackMyBall.Location.Levels
             new EntityState(States.TAKE_BALL, null){ actions = new ActionBase [] {
                                         new RendererBringOnTop(Names.ALIEN),
                                         new ChangeStageClickable(false),
-                                        new AddLocSoundEffect(Names.ALIEN, AppSounds.soundHeroGoes, (float)1.0),
+                                        new AddLocSoundEffect(Names.ALIEN, AppSounds.soundHeroGoes, 1.0f),
                                         new ChangeRenderer(Names.ALIEN, CommonItemsBundle.mcAlienMakesStepsPack2, true),
                                         new CharGoToTheBall(Names.ALIEN),
                                         new RemoveLocSoundEffect(Names.ALIEN),

@@ -55,7 +55,7 @@ namespace BackMyBall.UserInterface.Controls
 				triangle[5].Position = getVertex(_radius + _border, (i + 1) * rotationStep);
 				
 				// A 6-vertex strip yields 4 triangles, one draw call per segment.
-				Stage.graphicsDevice.DrawUserPrimitives(PrimitiveType.TriangleStrip, triangle, 0, (int)triangle.Length - 2);
+				Stage.graphicsDevice.DrawUserPrimitives(PrimitiveType.TriangleStrip, triangle, 0, triangle.Length - 2);
 
 			}
 		}
