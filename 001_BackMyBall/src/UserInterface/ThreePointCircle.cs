@@ -64,9 +64,9 @@ namespace BackMyBall.UserInterface
 		private void calcRadius()     {
 			// This is the expanded (cx - x1)^2 and (cy - y1)^2, so the radius is the distance from
 			// the centre to p1.
-			float tmp1 = _center.X * _center.X - 2 * _center.X * _p1.X + _p1.X * _p1.X;
-			float tmp2 = _center.Y * _center.Y - 2 * _center.Y * _p1.Y + _p1.Y * _p1.Y;
-			_radius = Math.Sqrt(tmp1 + tmp2);
+			float dxSquared = _center.X * _center.X - 2 * _center.X * _p1.X + _p1.X * _p1.X;
+			float dySquared = _center.Y * _center.Y - 2 * _center.Y * _p1.Y + _p1.Y * _p1.Y;
+			_radius = Math.Sqrt(dxSquared + dySquared);
 		}
 		
 		/// <summary>
@@ -78,13 +78,13 @@ namespace BackMyBall.UserInterface
 			Vector2 v1 = new Vector2(center.X - _p2.X, center.Y - _p2.Y);
 		    Vector2 v2 = new Vector2(center.X - p.X, center.Y - p.Y);
 
-			float tmp1 = v1.X * v2.X + v1.Y * v2.Y;
-			double tmp2 = Math.Sqrt(v1.X * v1.X + v1.Y * v1.Y);
-			double tmp3 = Math.Sqrt(v2.X * v2.X + v2.Y * v2.Y);
+			float dot = v1.X * v2.X + v1.Y * v2.Y;
+			double length1 = Math.Sqrt(v1.X * v1.X + v1.Y * v1.Y);
+			double length2 = Math.Sqrt(v2.X * v2.X + v2.Y * v2.Y);
 			// Rounding can push the cosine slightly outside [-1, 1], and p at the centre makes it
 			// 0/0. Either case makes Acos return NaN, which is mapped to 0 below.
-			double tmp4 = tmp1 / (tmp2 * tmp3);
-			float angle = (float) Math.Acos(tmp4);
+			double cosine = dot / (length1 * length2);
+			float angle = (float) Math.Acos(cosine);
 			float nextAngle = (float) (v1.Y * v2.X / v1.X);
 			if (nextAngle >= v2.Y) angle *= -1;
 
