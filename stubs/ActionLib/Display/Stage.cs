@@ -142,7 +142,7 @@ namespace ActionLib.Display
 			exitHandler?.Invoke();
 		}
 
-		/// <summary>Runs one device command (GUIDE section 3); false on `quit`.</summary>
+		/// <summary>Runs one device command (listed in the README); false on `quit`.</summary>
 		public static bool execute(string commandLine)
 		{
 			string[] p = commandLine.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
