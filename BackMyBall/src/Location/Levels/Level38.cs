@@ -3,18 +3,16 @@ using BackMyBall.Location.Actions;
 using Microsoft.Xna.Framework;
 using BackMyBall.Bundles;
 
-using GBall = BackMyBall.Location.Abstracts.GameObject;
-using GState = BackMyBall.Location.Abstracts.EntityState;
 
 namespace BackMyBall.Location.Levels
 {
     internal class Level38 : LevelBase
     {
-        public readonly GBall boy = new GBall(Names.BOY)
+        public readonly GameObject boy = new GameObject(Names.BOY)
         {
             states = new[]
                      {
-                         new GState(States.INIT)
+                         new EntityState(States.INIT)
                          {
                              // The boy's INIT enables stage clicks. HIDE and TAKE_BALL are the
                              // states that turn them off again.
@@ -32,7 +30,7 @@ namespace BackMyBall.Location.Levels
                                    }
                          }
                          ,
-                         new GState(States.PATH_DISABLED)
+                         new EntityState(States.PATH_DISABLED)
                          {
                              actions = new ActionBase[]
                                     {
@@ -46,7 +44,7 @@ namespace BackMyBall.Location.Levels
                                     }
                          }
                          ,
-                         new GState(States.SHOW)
+                         new EntityState(States.SHOW)
                          {
                              actions = new ActionBase[]
                                     {
@@ -58,12 +56,12 @@ namespace BackMyBall.Location.Levels
                                     }
                          }
                          ,
-                         new GState(States.SHOW_BUBBLE)
+                         new EntityState(States.SHOW_BUBBLE)
                          {
                              clickAction = new SetState(Names.BOY, States.SHAKE_HEADS)
                          }
                          ,
-                         new GState(States.SHAKE_HEADS)
+                         new EntityState(States.SHAKE_HEADS)
                          {
                              actions = new ActionBase[]
                                     {
@@ -77,7 +75,7 @@ namespace BackMyBall.Location.Levels
                                     }
                          }
                          ,
-                         new GState(States.HIDE)
+                         new EntityState(States.HIDE)
                          {
                              actions = new ActionBase[]
                                     {
@@ -91,7 +89,7 @@ namespace BackMyBall.Location.Levels
                                     }
                          }
                          ,
-                         new GState(States.TAKE_BALL)
+                         new EntityState(States.TAKE_BALL)
                          {
                              actions = new ActionBase[]
                                                                 {
@@ -125,11 +123,11 @@ namespace BackMyBall.Location.Levels
         /// The tree is static. Its INIT fades the music over 4*1000 = 4000 and then parks in
         /// DISABLED, which has no actions.
         /// </summary>
-        public GBall tree = new GBall(Names.TREE)
+        public GameObject tree = new GameObject(Names.TREE)
                             {
                                 states = new[]
                                          {
-                                             new GState(States.INIT)
+                                             new EntityState(States.INIT)
                                              {
                                                  actions = new ActionBase[]
                                                            {
@@ -143,23 +141,23 @@ namespace BackMyBall.Location.Levels
                                                            }
                                              }
                                              ,
-                                             new GState(States.DISABLED)
+                                             new EntityState(States.DISABLED)
                                          }
                             };
 
-        public GBall bed = new GBall(Names.BED)
+        public GameObject bed = new GameObject(Names.BED)
                            {
                                states = new[]
                                         {
-                                            new GState(States.INIT, new ChangeRenderer(Names.BED, CommonItemsBundle.mcAliensHammock) )
+                                            new EntityState(States.INIT, new ChangeRenderer(Names.BED, CommonItemsBundle.mcAliensHammock) )
                                         }
                            };
 
-        public GBall lake1 = new GBall(Names.LAKE_1)
+        public GameObject lake1 = new GameObject(Names.LAKE_1)
                            {
                                states = new[]
                                         {
-                                            new GState(States.INIT, new ChangeRenderer(Names.LAKE_1, Level38Bundle.mcLakeClick) )
+                                            new EntityState(States.INIT, new ChangeRenderer(Names.LAKE_1, Level38Bundle.mcLakeClick) )
                                             {
                                                 // Every lake works the same way: a tap plays its
                                                 // note, writes its digit and goes to READY, which
@@ -168,7 +166,7 @@ namespace BackMyBall.Location.Levels
                                                 clickAction = new SetState(Names.LAKE_1, States.PLAY)
                                             }
                                             ,
-                                            new GState(States.PLAY)
+                                            new EntityState(States.PLAY)
                                             {
                                                 actions = new ActionBase[]
                                                           {
@@ -180,23 +178,23 @@ namespace BackMyBall.Location.Levels
                                                           }
                                             }
                                             ,
-                                            new GState(States.READY, new PlayAnimation(Names.LAKE_1, true) )
+                                            new EntityState(States.READY, new PlayAnimation(Names.LAKE_1, true) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_1, States.PLAY)
                                             }
                                         }
                            };
 
-        public GBall lake2 = new GBall(Names.LAKE_2)
+        public GameObject lake2 = new GameObject(Names.LAKE_2)
                            {
                                states = new[]
                                         {
-                                            new GState(States.INIT, new ChangeRenderer(Names.LAKE_2, Level38Bundle.mcLakeClick1) )
+                                            new EntityState(States.INIT, new ChangeRenderer(Names.LAKE_2, Level38Bundle.mcLakeClick1) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_2, States.PLAY)
                                             }
                                             ,
-                                            new GState(States.PLAY)
+                                            new EntityState(States.PLAY)
                                             {
                                                 actions = new ActionBase[]
                                                           {
@@ -208,23 +206,23 @@ namespace BackMyBall.Location.Levels
                                                           }
                                             }
                                             ,
-                                            new GState(States.READY, new PlayAnimation(Names.LAKE_2, true) )
+                                            new EntityState(States.READY, new PlayAnimation(Names.LAKE_2, true) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_2, States.PLAY)
                                             }
                                         }
                            };
 
-        public GBall lake3 = new GBall(Names.LAKE_3)
+        public GameObject lake3 = new GameObject(Names.LAKE_3)
                            {
                                states = new[]
                                         {
-                                            new GState(States.INIT, new ChangeRenderer(Names.LAKE_3, Level38Bundle.mcLakeClick2) )
+                                            new EntityState(States.INIT, new ChangeRenderer(Names.LAKE_3, Level38Bundle.mcLakeClick2) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_3, States.PLAY)
                                             }
                                             ,
-                                            new GState(States.PLAY)
+                                            new EntityState(States.PLAY)
                                             {
                                                 actions = new ActionBase[]
                                                           {
@@ -236,18 +234,18 @@ namespace BackMyBall.Location.Levels
                                                           }
                                             }
                                             ,
-                                            new GState(States.READY, new PlayAnimation(Names.LAKE_3, true) )
+                                            new EntityState(States.READY, new PlayAnimation(Names.LAKE_3, true) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_3, States.PLAY)
                                             }
                                         }
                            };
 
-        public GBall lake4 = new GBall(Names.LAKE_4)
+        public GameObject lake4 = new GameObject(Names.LAKE_4)
                            {
                                states = new[]
                                         {
-                                            new GState(States.INIT, new ChangeRenderer(Names.LAKE_4, Level38Bundle.mcLakeClick3) )
+                                            new EntityState(States.INIT, new ChangeRenderer(Names.LAKE_4, Level38Bundle.mcLakeClick3) )
                                             {
                                                 // Lake 4 writes two digits per tap, and so does lake
                                                 // 6. The second digit, "3", is the one the tune
@@ -255,7 +253,7 @@ namespace BackMyBall.Location.Levels
                                                 clickAction = new SetState(Names.LAKE_4, States.PLAY)
                                             }
                                             ,
-                                            new GState(States.PLAY)
+                                            new EntityState(States.PLAY)
                                             {
                                                 actions = new ActionBase[]
                                                           {
@@ -269,23 +267,23 @@ namespace BackMyBall.Location.Levels
                                                           }
                                             }
                                             ,
-                                            new GState(States.READY, new PlayAnimation(Names.LAKE_4, true) )
+                                            new EntityState(States.READY, new PlayAnimation(Names.LAKE_4, true) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_4, States.PLAY)
                                             }
                                         }
                            };
 
-        public GBall lake5 = new GBall(Names.LAKE_5)
+        public GameObject lake5 = new GameObject(Names.LAKE_5)
                            {
                                states = new[]
                                         {
-                                            new GState(States.INIT, new ChangeRenderer(Names.LAKE_5, Level38Bundle.mcLakeClick4) )
+                                            new EntityState(States.INIT, new ChangeRenderer(Names.LAKE_5, Level38Bundle.mcLakeClick4) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_5, States.PLAY)
                                             }
                                             ,
-                                            new GState(States.PLAY)
+                                            new EntityState(States.PLAY)
                                             {
                                                 actions = new ActionBase[]
                                                           {
@@ -308,23 +306,23 @@ namespace BackMyBall.Location.Levels
                                                           }
                                             }
                                             ,
-                                            new GState(States.READY, new PlayAnimation(Names.LAKE_5, true) )
+                                            new EntityState(States.READY, new PlayAnimation(Names.LAKE_5, true) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_5, States.PLAY)
                                             }
                                         }
                            };
 
-        public GBall lake6 = new GBall(Names.LAKE_6)
+        public GameObject lake6 = new GameObject(Names.LAKE_6)
                            {
                                states = new[]
                                         {
-                                            new GState(States.INIT, new ChangeRenderer(Names.LAKE_6, Level38Bundle.mcLakeClick5) )
+                                            new EntityState(States.INIT, new ChangeRenderer(Names.LAKE_6, Level38Bundle.mcLakeClick5) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_6, States.PLAY)
                                             }
                                             ,
-                                            new GState(States.PLAY)
+                                            new EntityState(States.PLAY)
                                             {
                                                 actions = new ActionBase[]
                                                           {
@@ -338,23 +336,23 @@ namespace BackMyBall.Location.Levels
                                                           }
                                             }
                                             ,
-                                            new GState(States.READY, new PlayAnimation(Names.LAKE_6, true) )
+                                            new EntityState(States.READY, new PlayAnimation(Names.LAKE_6, true) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_6, States.PLAY)
                                             }
                                         }
                            };
 
-        public GBall lake7 = new GBall(Names.LAKE_7)
+        public GameObject lake7 = new GameObject(Names.LAKE_7)
                            {
                                states = new[]
                                         {
-                                            new GState(States.INIT, new ChangeRenderer(Names.LAKE_7, Level38Bundle.mcLakeClick6) )
+                                            new EntityState(States.INIT, new ChangeRenderer(Names.LAKE_7, Level38Bundle.mcLakeClick6) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_7, States.PLAY)
                                             }
                                             ,
-                                            new GState(States.PLAY)
+                                            new EntityState(States.PLAY)
                                             {
                                                 actions = new ActionBase[]
                                                           {
@@ -366,18 +364,18 @@ namespace BackMyBall.Location.Levels
                                                           }
                                             }
                                             ,
-                                            new GState(States.READY, new PlayAnimation(Names.LAKE_7, true) )
+                                            new EntityState(States.READY, new PlayAnimation(Names.LAKE_7, true) )
                                             {
                                                 clickAction = new SetState(Names.LAKE_7, States.PLAY)
                                             }
                                         }
                            };
 
-        public GBall flag = new GBall(Names.FLAG)
+        public GameObject flag = new GameObject(Names.FLAG)
                             {
                                 states = new[]
                                          {
-                                             new GState(States.INIT, new ChangeRenderer(Names.FLAG, Level38Bundle.mcFlagstaff) )
+                                             new EntityState(States.INIT, new ChangeRenderer(Names.FLAG, Level38Bundle.mcFlagstaff) )
                                              {
                                                  // Turning the flag happens once. After the animation
                                                  // it stays in DISABLED, and locState on that
@@ -386,17 +384,17 @@ namespace BackMyBall.Location.Levels
                                                  clickAction = new SetState(Names.FLAG, States.PLAY)
                                              }
                                              ,
-                                             new GState(States.PLAY, new PlayAnimation(Names.FLAG, true){ onCompleteState = States.DISABLED })
+                                             new EntityState(States.PLAY, new PlayAnimation(Names.FLAG, true){ onCompleteState = States.DISABLED })
                                              ,
-                                             new GState(States.DISABLED, new ChangeRenderer(Names.FLAG, Level38Bundle.mcFlagstaffStay){ locState = true })
+                                             new EntityState(States.DISABLED, new ChangeRenderer(Names.FLAG, Level38Bundle.mcFlagstaffStay){ locState = true })
                                          }
                             };
 
-        public GBall pocket = new GBall(Names.POCKET)
+        public GameObject pocket = new GameObject(Names.POCKET)
                            {
                                states = new[]
                                         {
-                                            new GState(States.INIT, new ChangeRenderer(Names.POCKET, Level38Bundle.mcPocket))
+                                            new EntityState(States.INIT, new ChangeRenderer(Names.POCKET, Level38Bundle.mcPocket))
                                         }
                            };
                             
@@ -404,13 +402,13 @@ namespace BackMyBall.Location.Levels
         /// alwaysReactOnTouch lets the star take taps even when other objects would block the
         /// stage, so the bonus can be collected at any moment.
         /// </summary>
-        public GBall star = new GBall(Names.STAR)
+        public GameObject star = new GameObject(Names.STAR)
         {
             alwaysReactOnTouch = true,
 
             states = new[] 
                      { 
-                         new GState(States.INIT) 
+                         new EntityState(States.INIT) 
                          { 
                              // The star is created invisible, with alpha 0, and only becomes
                              // visible when the tune sets it to PLAY.
@@ -422,7 +420,7 @@ namespace BackMyBall.Location.Levels
                                  }
                          }
                          , 
-                         new GState(States.PLAY)
+                         new EntityState(States.PLAY)
                          { 
                              actions = new ActionBase[]
                                  {
@@ -432,7 +430,7 @@ namespace BackMyBall.Location.Levels
                                  }
                          }
                          ,
-                         new GState(States.SHOW)
+                         new EntityState(States.SHOW)
                          {
                              clickAction = new SetState(Names.STAR, States.FLY),
                              actions = new ActionBase[]
@@ -443,7 +441,7 @@ namespace BackMyBall.Location.Levels
                                               }
                          }
                          ,
-                         new GState(States.FLY)
+                         new EntityState(States.FLY)
                          {
                              actions = new ActionBase[]
                                               { 
@@ -459,26 +457,26 @@ namespace BackMyBall.Location.Levels
                      }
         };
 
-        public GBall lake = new GBall(Names.LAKE)
+        public GameObject lake = new GameObject(Names.LAKE)
         {
-            states = new[] { new GState(States.INIT, new ChangeRenderer(Names.LAKE, Level38Bundle.mcLake)) }
+            states = new[] { new EntityState(States.INIT, new ChangeRenderer(Names.LAKE, Level38Bundle.mcLake)) }
         };
 
-        public GBall board = new GBall(Names.BOARD)
+        public GameObject board = new GameObject(Names.BOARD)
                             {
                                 states = new[]
                                          {
-                                             new GState(States.INIT, new ChangeRenderer(Names.BOARD, Level38Bundle.mcBoard2) )
+                                             new EntityState(States.INIT, new ChangeRenderer(Names.BOARD, Level38Bundle.mcBoard2) )
                                              {
                                                  // The board starts pointing the wrong way. A first
                                                  // tap plays the turn animation into RIGHT_DIRECTION.
                                                  clickAction = new SetState(Names.BOARD, States.CHANGE_DIRECTION)
                                              }
                                              ,
-                                             new GState(States.CHANGE_DIRECTION
+                                             new EntityState(States.CHANGE_DIRECTION
                                                      , new PlayAnimation(Names.BOARD, true){ resource = Level38Bundle.mcBoard, onCompleteState = States.RIGHT_DIRECTION} )
                                              ,
-                                             new GState(States.RIGHT_DIRECTION, new ChangeRenderer(Names.BOARD, Level38Bundle.mcBoard) )
+                                             new EntityState(States.RIGHT_DIRECTION, new ChangeRenderer(Names.BOARD, Level38Bundle.mcBoard) )
                                              {
                                                  clickAction = new CheckObjectState(Names.STRANGER, States.RUN)
                                                  {
@@ -490,22 +488,22 @@ namespace BackMyBall.Location.Levels
                                                  }
                                              }
                                              ,
-                                             new GState(States.WRONG_DIRECTION, new ChangeRenderer(Names.BOARD, Level38Bundle.mcBoard2) )
+                                             new EntityState(States.WRONG_DIRECTION, new ChangeRenderer(Names.BOARD, Level38Bundle.mcBoard2) )
                                              {
                                                  clickAction = new PlayAnimation(Names.BOARD, true){ onCompleteState = States.RIGHT_DIRECTION, lockInProcces = true}
                                              }
                                              ,
-                                             new GState(States.RIGHT_DIRECTION_LOCKED, new ChangeRenderer(Names.BOARD, Level38Bundle.mcBoard) )
+                                             new EntityState(States.RIGHT_DIRECTION_LOCKED, new ChangeRenderer(Names.BOARD, Level38Bundle.mcBoard) )
                                              ,
-                                             new GState(States.WRONG_DIRECTION_LOCKED, new ChangeRenderer(Names.BOARD, Level38Bundle.mcBoard2))
+                                             new EntityState(States.WRONG_DIRECTION_LOCKED, new ChangeRenderer(Names.BOARD, Level38Bundle.mcBoard2))
                                          }
                             };
 
-        public GBall alien = new GBall( Names.ALIEN )
+        public GameObject alien = new GameObject( Names.ALIEN )
                              {
                                  states = new[]
                                           {
-                                              new GState(States.INIT)
+                                              new EntityState(States.INIT)
                                               {
                                                   // Tapping the sleeping guardian is a wrong move: it
                                                   // hides the boy, and that resets the level.
@@ -518,7 +516,7 @@ namespace BackMyBall.Location.Levels
                                                             }
                                               }
                                               ,
-                                              new GState(States.WAKE_UP)
+                                              new EntityState(States.WAKE_UP)
                                               {
                                                   actions = new ActionBase[]
                                                             {
@@ -534,7 +532,7 @@ namespace BackMyBall.Location.Levels
                                                             }
                                               }
                                               ,
-                                              new GState(States.WARNING)
+                                              new EntityState(States.WARNING)
                                               {
                                                   actions = new ActionBase[]
                                                             {
@@ -552,13 +550,13 @@ namespace BackMyBall.Location.Levels
                                           }
                              };
 
-        public readonly GBall golfBall = new GBall(Names.GOLF_BALL)
+        public readonly GameObject golfBall = new GameObject(Names.GOLF_BALL)
                                         {
                                             states = new[]
                                                      {
-                                                         new GState( States.INIT, new ChangeRenderer( Names.GOLF_BALL, Level38Bundle.mcBallClick ){ locState = true } )
+                                                         new EntityState( States.INIT, new ChangeRenderer( Names.GOLF_BALL, Level38Bundle.mcBallClick ){ locState = true } )
                                                          ,                        
-                                                         new GState( States.RIGHT_DIRECTION)
+                                                         new EntityState( States.RIGHT_DIRECTION)
                                                          {
                                                              actions = new ActionBase[]
                                                                        {
@@ -572,7 +570,7 @@ namespace BackMyBall.Location.Levels
                                                                        }
                                                          }
                                                          ,
-                                                         new GState( States.WRONG_DIRECTION)
+                                                         new EntityState( States.WRONG_DIRECTION)
                                                          {
                                                              actions = new ActionBase[]
                                                                        {
@@ -584,7 +582,7 @@ namespace BackMyBall.Location.Levels
                                                                        }
                                                          }
                                                          ,
-                                                         new GState( States.FLY)
+                                                         new EntityState( States.FLY)
                                                          {
                                                              actions = new ActionBase[]
                                                                        {
@@ -598,11 +596,11 @@ namespace BackMyBall.Location.Levels
                                                      }
                                         };
 
-        public GBall stranger = new GBall(Names.STRANGER)
+        public GameObject stranger = new GameObject(Names.STRANGER)
                                 {
                                     states = new[]
                                              {
-                                                 new GState(States.INIT,new ChangeRenderer(Names.STRANGER, Level38Bundle.mcMonstricWithClubs, true))
+                                                 new EntityState(States.INIT,new ChangeRenderer(Names.STRANGER, Level38Bundle.mcMonstricWithClubs, true))
                                                  {
                                                      // Only the first tap on the stranger starts the
                                                      // swing. After PUSH it moves to STAY, which has no
@@ -610,7 +608,7 @@ namespace BackMyBall.Location.Levels
                                                      clickAction = new SetState(Names.STRANGER, States.PUSH)
                                                  }
                                                  ,
-                                                 new GState(States.PUSH)
+                                                 new EntityState(States.PUSH)
                                                  {
                                                      actions = new ActionBase[]
                                                                {
@@ -645,7 +643,7 @@ namespace BackMyBall.Location.Levels
 
                                                  }
                                                  ,
-                                                 new GState(States.WARNING)
+                                                 new EntityState(States.WARNING)
                                                  {
                                                      actions = new ActionBase[]
                                                                {
@@ -657,10 +655,10 @@ namespace BackMyBall.Location.Levels
                                                                }
                                                  }
                                                  ,
-                                                 new GState(States.RUN
+                                                 new EntityState(States.RUN
                                                      , new PlayAnimation(Names.STRANGER, true){ resource = Level38Bundle.mcMonstrycGoToPocket, onCompleteState = States.DISABLED } )
                                                  ,
-                                                 new GState(States.DISABLED,
+                                                 new EntityState(States.DISABLED,
                                                      new ChangeRenderer(Names.STRANGER, Level38Bundle.mcMonstricWithClubs){ placeName = Names.NEAR_HOLE })
                                                  {
                                                      // Tapping the stranger once it waits near the hole
@@ -668,7 +666,7 @@ namespace BackMyBall.Location.Levels
                                                      // through the boy's HIDE state.
                                                      clickAction = new SetState(Names.STRANGER, States.WARNING_2)
                                                  },
-                                                 new GState(States.WARNING_2)
+                                                 new EntityState(States.WARNING_2)
                                                  {
                                                      actions = new ActionBase[]
                                                                {
@@ -682,11 +680,11 @@ namespace BackMyBall.Location.Levels
                                              }
                                 };
 
-        public readonly GBall ball = new GBall(Names.BALL)
+        public readonly GameObject ball = new GameObject(Names.BALL)
                                      {
                                          states = new[]
                                                   {
-                                                      new GState(States.INIT)
+                                                      new EntityState(States.INIT)
                                                       {
                                                           // INIT uses the single action form. The jump's
                                                           // completion comes back here and re-applies this
@@ -695,7 +693,7 @@ namespace BackMyBall.Location.Levels
                                                           action = new ChangeRenderer(Names.BALL, CommonItemsBundle.mcBeachBallJump2)
                                                       }
                                                       ,
-                                                      new GState(States.JUMP)
+                                                      new EntityState(States.JUMP)
                                                       {
                                                           actions = new ActionBase[]
                                                                     {
@@ -719,22 +717,22 @@ namespace BackMyBall.Location.Levels
                                                                     }
                                                       }
                                                       ,
-                                                      new GState(States.HIDE, new ChangeRenderAlpha(Names.BALL, 0, 0))
+                                                      new EntityState(States.HIDE, new ChangeRenderAlpha(Names.BALL, 0, 0))
                                                   }
                                      };
 
-        public GBall fish = new GBall(Names.FISH)
+        public GameObject fish = new GameObject(Names.FISH)
         {
             states = new[]
                     {
-                        new GState(States.INIT, new ChangeRenderer(Names.FISH, Pack2Bundle.mcFishStaticSwim, true) )
+                        new EntityState(States.INIT, new ChangeRenderer(Names.FISH, Pack2Bundle.mcFishStaticSwim, true) )
                         {
                             // Tapping the fish is decorative. It plays a one-off animation and
                             // returns to INIT.
                             clickAction = new SetState(Names.FISH, States.PLAY)
                         }
                         ,
-                        new GState(States.PLAY)
+                        new EntityState(States.PLAY)
                         {
                             actions = new ActionBase[]
                                       {
