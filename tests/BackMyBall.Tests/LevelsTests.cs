@@ -99,6 +99,26 @@ namespace BackMyBall.Tests
         }
 
         [Fact]
+        public void theBasketFallsTheWrongWayWithoutTheTableAndTheRightWayAfterIt()
+        {
+            var fallenAtAlarm = new List<MovieClipResource>();
+            Action onCatAlarm = () => fallenAtAlarm.Add(TestGame.obj(Names.BASKET).renderer.resource);
+            GameLocation.catsWarningEvent.add(onCatAlarm);
+            TestGame.play(LevelData.TV_AND_BALL);
+
+            TestGame.tap(Names.PUMP, 2000);
+            TestGame.tap(Names.BASKET, 3000);
+            TestGame.tap(Names.TABLE, 1000);
+            TestGame.tap(Names.PUMP, 2000);
+            TestGame.tap(Names.BASKET, 1000);
+            GameLocation.catsWarningEvent.remove(onCatAlarm);
+
+            Assert.Equal(new[] { Level7Bundle.mcWrongBallFall }, fallenAtAlarm);
+            Assert.Equal(States.DISABLED, TestGame.state(Names.BASKET));
+            Assert.Same(Level7Bundle.mcBallRightFall, TestGame.obj(Names.BASKET).renderer.resource);
+        }
+
+        [Fact]
         public void everyLevelBuildsAndItsHitAreaNamesOnlyItsObjects()
         {
             // The bonus level's panpipe reads its holes from the hit area itself.

@@ -318,7 +318,7 @@ namespace BackMyBall.Location.Levels
                     {
                         actions = new ActionBase[]
                         {
-                            new ChangeRenderer(Names.BASKET, Level7Bundle.mcBallRightFall),
+                            new ChangeRenderer(Names.BASKET, Level7Bundle.mcWrongBallFall),
                             new PlayAnimation(Names.BASKET, true),
                             new SetState(Names.CAT, States.WARNING)
                         }
@@ -327,7 +327,7 @@ namespace BackMyBall.Location.Levels
                     {
                         actions = new ActionBase[]
                         {
-                            new ChangeRenderer(Names.BASKET, Level7Bundle.mcWrongBallFall),
+                            new ChangeRenderer(Names.BASKET, Level7Bundle.mcBallRightFall),
                             new PlayAnimation(Names.BASKET, true),
                             new SetState(Names.BASKET, States.DISABLED)
                         }
